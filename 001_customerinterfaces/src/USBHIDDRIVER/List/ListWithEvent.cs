@@ -1,0 +1,26 @@
+using System;
+using System.Collections;
+
+namespace USBHIDDRIVER.List
+{
+  /// <summary>
+  /// Only Add raises Changed; Insert, Remove and Clear do not.
+  /// </summary>
+  public class ListWithEvent : ArrayList
+  {
+    public event EventHandler Changed;
+
+    protected virtual void OnChanged(EventArgs e)
+    {
+      if (Changed != null)
+        Changed(this, e);
+    }
+
+    public override int Add(object value)
+    {
+      int index = base.Add(value);
+      OnChanged(EventArgs.Empty);
+      return index;
+    }
+  }
+}

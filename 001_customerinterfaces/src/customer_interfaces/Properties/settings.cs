@@ -1,0 +1,21 @@
+namespace customer_interfaces.Properties
+{
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+  internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
+  {
+    /// <summary>
+    /// Synchronized wraps the single shared instance so Default can be read and written from
+    /// several threads.
+    /// </summary>
+    private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+    public static Settings Default
+    {
+      get
+      {
+        return defaultInstance;
+      }
+    }
+  }
+}
