@@ -1,4 +1,4 @@
-namespace dorbevel {
+namespace customer_interfaces {
     using System.Drawing;
     using System.Windows.Forms;
 

@@ -1,4 +1,4 @@
-namespace dorbevel {
+namespace customer_interfaces {
     using System;
     using System.Drawing;
     using System.Runtime.InteropServices;
@@ -744,6 +744,15 @@ namespace dorbevel {
             FrmEth.BackColor = background_default;
 			checking_for_data = false;
 		}
+
+        /// <summary>
+        /// The HID and driver reader threads hand over what the printer sent, decoded as the Read
+        /// button's data.
+        /// </summary>
+        public void Establish_Status_new(string s) {
+            incoming = s;
+            Establish_Status();
+        }
 
 		public void printer_offline() {
 			Current_Port = "";

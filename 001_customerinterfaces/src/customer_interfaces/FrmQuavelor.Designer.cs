@@ -24,11 +24,14 @@ namespace customer_interfaces
         public const int PCL = 0;
         public static string Current_Port;
         public static string Current_Port_Name;
-        public static string incoming;
+        public string incoming;
         public char[] incoming_char = new char[100];
         public static int choice_index;
         public static int formnum;
         public static bool checking_for_data = true;
+        public static int write_timeout = 2000;
+        public static int read_timeout = 500;
+        public string Logo_ID_Number = "";
 
         /// <summary>
         /// Clean up any resources being used.

@@ -41,6 +41,9 @@ namespace customer_interfaces
             // is stored as LinkData and later passed to Process.Start.
             LnkQuavelor1.Links.Add(0, LnkQuavelor1.Text.Length, "www.bocasystems.example");
             LnkQuavelor2.Links.Add(0, LnkQuavelor2.Text.Length, "www.bocasystems.example/onlinesupportform.html");
+            // The HID device belongs to the window that is shown, not to the forms that Program
+            // creates only to transmit.
+            new USBHID.HIDDevice(this);
             Initial_State();
         }
 
@@ -53,7 +56,7 @@ namespace customer_interfaces
         {
             // Does nothing unless the HID device reports a connection, so both Dispose and the
             // Shutdown button can call this.
-            if (USBHIDDRIVER.USB.HIDUSBDevice.quavelor_hid.getConnectionState())
+            if (USBHID.HIDDevice.quavelor_hid.getConnectionState())
             {
                 // Reading is switched off and given 100 ms before the last command is written and
                 // the device is closed. Writing and disconnecting first would leave
@@ -61,7 +64,7 @@ namespace customer_interfaces
                 checking_for_data = false;
                 Thread.Sleep(100);
                 Transmit("<S1>");
-                USBHIDDRIVER.USB.HIDUSBDevice.quavelor_hid.disconnectDevice();
+                USBHID.HIDDevice.quavelor_hid.disconnectDevice();
             }
         }
 
@@ -96,7 +99,7 @@ namespace customer_interfaces
             string model = "";
             // Passing -1 asks for all printers. The returned count is taken as the number of
             // filled entries in Printer_Table, starting at index 0.
-            int found = USBHIDDRIVER.USB.HIDUSBDevice.Find_HIDs(all_printers);
+            int found = USBHID.HIDDevice.Find_HIDs(all_printers);
             Display_Text(found.ToString() + " Quavelor Systems HID printers found");
             for (int index = 0; index < found; index++)
             {
@@ -134,6 +137,7 @@ namespace customer_interfaces
             if (CmdConnect.Text == "Connect")
             {
                 Display_Text("Attempting to open IP port.");
+                new EthernetPort.PortAccess(this);
                 success = EthernetPort.PortAccess.open_ip(IP_Address.Text);
                 if (success)
                 {
@@ -172,7 +176,7 @@ namespace customer_interfaces
             switch (Current_Port)
             {
                 case "HID":
-                    USBHIDDRIVER.USB.HIDUSBDevice.write_HID(command);
+                    USBHID.HIDDevice.write_HID(command);
                     return;
                 case "IP":
                     EthernetPort.PortAccess.write_ip(command);
@@ -180,7 +184,7 @@ namespace customer_interfaces
                 case "PAR":
                     // For parallel output the specific LPT name is held in Current_Port_Name, not
                     // in Current_Port.
-                    ParallelPort.PortAccess.write_lpt(Current_Port, command);
+                    ParallelPort.PortAccess.write_lpt(Current_Port_Name, command);
                     return;
                 case "SER":
                     Serial_Port.PortAccess.write_serial(command);
@@ -194,13 +198,13 @@ namespace customer_interfaces
             switch (Current_Port)
             {
                 case "HID":
-                    USBHIDDRIVER.USB.HIDUSBDevice.write_HIDb(outgoing);
+                    USBHID.HIDDevice.write_HIDb(outgoing);
                     return;
                 case "IP":
                     EthernetPort.PortAccess.write_ipb(outgoing);
                     return;
                 case "PAR":
-                    ParallelPort.PortAccess.write_lpt_byte(Current_Port, outgoing);
+                    ParallelPort.PortAccess.write_lpt_byte(Current_Port_Name, outgoing);
                     return;
                 case "SER":
                     Serial_Port.PortAccess.write_serialb(outgoing);
@@ -218,7 +222,7 @@ namespace customer_interfaces
                     // least made non-null, so the Length check below cannot fail on the first
                     // read.
                     if (USBHIDDRIVER.USBDevice.usbBuffer.Count > 0)
-                        incoming += USBHIDDRIVER.USB.HIDUSBDevice.read_HID();
+                        incoming += USBHID.HIDDevice.read_HID();
                     else
                         incoming = incoming ?? "";
                     break;
@@ -228,7 +232,7 @@ namespace customer_interfaces
                     incoming += EthernetPort.PortAccess.receive_ip();
                     break;
                 case "PAR":
-                    incoming += ParallelPort.PortAccess.read_lpt(Current_Port);
+                    incoming += ParallelPort.PortAccess.read_lpt(Current_Port_Name);
                     break;
                 case "SER":
                     incoming += Serial_Port.PortAccess.read_serial();
@@ -289,6 +293,32 @@ namespace customer_interfaces
             }
             if (text.Length > 0)
                 Display_Text(text);
+        }
+
+        /// <summary>
+        /// HIDDevice's reader thread hands over what the printer sent, decoded as Receive's data.
+        /// </summary>
+        public void Establish_Status_new(string s)
+        {
+            incoming = s;
+            Establish_Status();
+        }
+
+        /// <summary>
+        /// FrmGraphics downloads (ticket_count 0) or prints (1) a pcx, bmp or jpg file through
+        /// Program, with the logo ID chosen there.
+        /// </summary>
+        public void select_file(string file_type, int ticket_count)
+        {
+            string file_name = Program.getfilename(file_type + "(*." + file_type + ")|*." + file_type);
+            Program.Logo_ID_Number = Logo_ID_Number;
+            if (file_name != "")
+                Program.download_file(file_name, file_type, ticket_count);
+        }
+
+        public void clear_download_space()
+        {
+            Program.clear_download_space();
         }
 
         private void CmdPing_Click(object sender, EventArgs e)
@@ -445,6 +475,8 @@ namespace customer_interfaces
         private void CmdValue_Click(object sender, EventArgs e)
         {
             choice_index = 3;
+            FrmNum number = new FrmNum(this);
+            number.Show();
         }
 
         private void CmdFGLFF_Click(object sender, EventArgs e)
@@ -816,12 +848,12 @@ namespace customer_interfaces
 
         private void button2_Click(object sender, EventArgs e)
         {
-            USBHIDDRIVER.USB.HIDUSBDevice.display_read_state();
+            USBHID.HIDDevice.display_read_state();
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-            USBHIDDRIVER.USB.HIDUSBDevice.start_stop_read_thread();
+            USBHID.HIDDevice.start_stop_read_thread();
         }
 
         private void button4_Click(object sender, EventArgs e)
@@ -861,7 +893,7 @@ namespace customer_interfaces
                     if (found > 0)
                     {
                         serial = Printer_Table[0].SerialNumber.ToString();
-                        if (USBHIDDRIVER.USB.HIDUSBDevice.Find_HIDs(Printer_Table[0].SerialNumber) == 1)
+                        if (USBHID.HIDDevice.Find_HIDs(Printer_Table[0].SerialNumber) == 1)
                         {
                             serial_number.Enabled = true;
                             FrmUSB.Enabled = true;

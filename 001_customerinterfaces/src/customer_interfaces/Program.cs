@@ -6,6 +6,12 @@ namespace customer_interfaces
     static class Program
     {
         /// <summary>
+        /// The logo ID that download_graphic_file puts in front of an image stored in printer
+        /// memory, or "" to leave the ID to the printer.
+        /// </summary>
+        public static string Logo_ID_Number = "";
+
+        /// <summary>
         /// The main entry point for the application.
         /// </summary>
         [STAThread]
@@ -337,7 +343,7 @@ namespace customer_interfaces
         // A count of 0 selects update mode: the descriptor gets a leading ESC and the data gets a
         // trailing ESC instead of "<p>".
         if ( total_ticket_count == 0 )
-            dl_descriptor = (char)SOA + dl_descriptor;
+            dl_descriptor = (Logo_ID_Number == "" ? "" : "<ID" + Logo_ID_Number + ">") + (char)SOA + dl_descriptor;
 
         int descriptor_len = dl_descriptor.Length;
 

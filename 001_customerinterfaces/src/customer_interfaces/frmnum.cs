@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Serial_Port;
-using USBHIDDRIVER.USB;
+using USBHID;
 
 namespace customer_interfaces
 {
@@ -98,6 +98,14 @@ namespace customer_interfaces
           TxtNum2.Visible = true;
           TxtNum3.Visible = true;
           break;
+        case 3:
+          this.Text = "Send ASCII Value";
+          LblNum1.Text = "Decimal Ascii Value";
+          LblNum2.Visible = false;
+          LblNum3.Visible = false;
+          TxtNum2.Visible = false;
+          TxtNum3.Visible = false;
+          break;
         case 25:
           this.Text = "Pick HID Printer by Serial Number";
 
@@ -137,6 +145,9 @@ namespace customer_interfaces
 
         switch (FrmQuavelor.choice_index)
         {
+            case 3:
+                m_parent.Transmitb(new byte[] { System.Convert.ToByte(num1) });
+                break;
             case 10:
                 Support.enable_expansion_flash(num1, TxtNum2.Text);
 
@@ -198,7 +209,7 @@ namespace customer_interfaces
           // This runs before the search, whether or not a match is then found.
           m_parent.USBHID_Dissconnect();
 
-          iFindResult = USBHIDDRIVER.USB.HIDUSBDevice.Find_HIDs(num3);
+          iFindResult = USBHID.HIDDevice.Find_HIDs(num3);
           // A result of 1 counts as found. Any other value passes an empty serial number to
           // Display_SN.
           if (iFindResult == 1)

@@ -22,9 +22,9 @@ namespace EthernetPort
         public static BinaryWriter sb;
         protected Thread dataReadingThread;
         public static PortAccess quavelor_ip;
-        private dorbevel.FrmQuavelor m_parent;
+        private customer_interfaces.FrmQuavelor m_parent;
 
-        public PortAccess(dorbevel.FrmQuavelor frm1)
+        public PortAccess(customer_interfaces.FrmQuavelor frm1)
         {
             dataReadingThread = new Thread(this.readDataThread);
             m_parent = frm1;
@@ -163,7 +163,7 @@ namespace EthernetPort
         /// </summary>
         public void readDataThread()
         {
-            while (dorbevel.FrmQuavelor.checking_for_data)
+            while (customer_interfaces.FrmQuavelor.checking_for_data)
             {
                 if (client.Available > 0)
                 {
@@ -189,7 +189,7 @@ namespace EthernetPort
             }
             else if (this.dataReadingThread.ThreadState.ToString() == "Running")
             {
-                dorbevel.FrmQuavelor.checking_for_data = false;
+                customer_interfaces.FrmQuavelor.checking_for_data = false;
                 this.dataReadingThread.Abort();
                 Thread.Sleep(0);
             }
@@ -197,7 +197,7 @@ namespace EthernetPort
             {
                 this.dataReadingThread = new Thread(this.readDataThread);
                 Thread.Sleep(0);
-                dorbevel.FrmQuavelor.checking_for_data = true;
+                customer_interfaces.FrmQuavelor.checking_for_data = true;
                 this.dataReadingThread.Start();
                 Thread.Sleep(0);
             }

@@ -14,14 +14,14 @@ namespace Serial_Port
         public static int databits = 8;
         public static int baud = 9600;
         public static PortAccess quavelor_com;
-        private dorbevel.FrmQuavelor m_parent;
+        private customer_interfaces.FrmQuavelor m_parent;
 
         /// <summary>
         /// Every static member below reaches the form through quavelor_com. One instance must exist
         /// before any of them runs, or they throw a NullReferenceException. A later instance
         /// replaces the earlier one.
         /// </summary>
-        public PortAccess(dorbevel.FrmQuavelor frm1)
+        public PortAccess(customer_interfaces.FrmQuavelor frm1)
         {
             m_parent = frm1;
             quavelor_com = this;

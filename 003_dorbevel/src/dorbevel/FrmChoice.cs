@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace dorbevel
+namespace customer_interfaces
 {
 	/// <summary>
 	/// Dialog reused for several printer settings. The static FrmQuavelor.choice_index picks the

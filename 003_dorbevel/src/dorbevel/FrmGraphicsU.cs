@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace dorbevel
+namespace customer_interfaces
 {
     public partial class FrmGraphics : Form
     {

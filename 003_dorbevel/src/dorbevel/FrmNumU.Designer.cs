@@ -1,4 +1,4 @@
-namespace dorbevel
+namespace customer_interfaces
 {
     partial class FrmNum
     {

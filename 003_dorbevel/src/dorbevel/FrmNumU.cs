@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 
-namespace dorbevel
+namespace customer_interfaces
 {
     public partial class FrmNum : Form
     {

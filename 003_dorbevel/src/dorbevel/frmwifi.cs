@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 
-namespace dorbevel
+namespace customer_interfaces
 {
     public partial class FrmWiFi : Form
     {

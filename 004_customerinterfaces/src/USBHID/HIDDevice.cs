@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using customer_interfaces;
+using USBHIDDRIVER;
 namespace USBHID
 {
     /// <summary>

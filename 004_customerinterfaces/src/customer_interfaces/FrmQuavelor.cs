@@ -71,10 +71,9 @@ namespace customer_interfaces
         public static string Current_Port;              // Stores the current port type
         public static string Current_Port_Name;         // Stores the name of the current port selected
         /// <summary>
-        /// Receive appends here and Establish_Status empties it. It is static, so every form
-        /// instance shares it.
+        /// Receive and the port reader threads append here, and Establish_Status empties it.
         /// </summary>
-        public static string incoming;                  // Stores the concatenation of the incoming bytes
+        public string incoming;                         // Stores the concatenation of the incoming bytes
         /// <summary>
         /// Static; each button sets its own code here before it opens a child form or file dialog.
         /// </summary>
@@ -85,6 +84,7 @@ namespace customer_interfaces
         /// </summary>
         public bool recovery;                           // Set when a sound should be played once the printer recovers
         public static int formnum;                      // Selected format (FGL or PCL)
+        public string Logo_ID_Number = "";              // Logo ID chosen in FrmGraphics, "" lets the printer pick
 
         /// <summary>
         /// Replaced by ToCharArray in the decoders, so its first length of 100 sets no limit.
@@ -798,7 +798,7 @@ namespace customer_interfaces
            
         }
 
-        private void set_cd(Color col)
+        public void set_cd(Color col)
         {
             // Used to set CD status indicator color
             //----------------------------------------
@@ -806,7 +806,7 @@ namespace customer_interfaces
 
         }
 
-        private void set_dsr(Color col)
+        public void set_dsr(Color col)
         {
             // Used to set DSR status indicator color
             //----------------------------------------
@@ -814,7 +814,7 @@ namespace customer_interfaces
 
         }
 
-        private void set_dtr(Color col)
+        public void set_dtr(Color col)
         {
             // Used to set DTR status indicator color
             //----------------------------------------
@@ -822,7 +822,7 @@ namespace customer_interfaces
 
         }
 
-        private void set_rd(Color col)
+        public void set_rd(Color col)
         {
             // Used to set RD status indicator color
             //----------------------------------------
@@ -830,7 +830,7 @@ namespace customer_interfaces
 
         }
 
-        private void set_rts(Color col)
+        public void set_rts(Color col)
         {
             // Used to set RTS status indicator color
             //----------------------------------------
@@ -838,12 +838,31 @@ namespace customer_interfaces
 
         }
 
-        private void set_td(Color col)
+        public void set_td(Color col)
         {
             // Used to set TD status indicator color
             //----------------------------------------
             ShpTD.BackColor = col;
 
+        }
+
+        /// <summary>
+        /// Serial_Port.PortAccess's lamp numbers: an even number turns a lamp green and the odd
+        /// one after it red, in pairs for CD, CTS (with CD), DSR, DTR, RTS, TD and RD.
+        /// </summary>
+        public void DisplayLight(int indicator)
+        {
+            Color col = (indicator % 2 == 0) ? Color.LawnGreen : Color.Red;
+            switch (indicator / 2)
+            {
+                case 0: set_cd(col); break;
+                case 1: set_cts(col); set_cd(col); break;
+                case 2: set_dsr(col); break;
+                case 3: set_dtr(col); break;
+                case 4: set_rts(col); break;
+                case 5: set_td(col); break;
+                case 6: set_rd(col); break;
+            }
         }
 
         private void CmdRead_Click(object sender, EventArgs e)
@@ -1620,6 +1639,8 @@ namespace customer_interfaces
                 // below, so the ESC char becomes one byte and the character count equals the byte
                 // count.
                 cstart = esc + cstart;
+                if (Logo_ID_Number != "")
+                    cstart = "<ID" + Logo_ID_Number + ">" + cstart;
 
             }
             clength = cstart.Length;
