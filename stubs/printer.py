@@ -5,7 +5,8 @@ Usage: python3 stubs/printer.py DIR    (DIR: the working directory the program s
 
 - IP:          listens on 127.0.0.1:9100.
 - COM1..COM4:  pseudo-terminals linked as DIR/COM1..DIR/COM4. The printer's line setting is 9600
-               baud, no parity, 8 data bits; it answers only while the port is set to that.
+               baud, no parity, 8 data bits; while the port is set otherwise its answers arrive
+               as noise (0xFF).
                Mono opens them with stubs/ptyshim.c preloaded.
 - LPT1..LPT4, HID, DRIVER: Unix sockets DIR/printer/NAME.sock, reached through the Windows
                stand-in stubs/winapi.c. HID arrives as 33-byte reports: report id, then 32 bytes
@@ -51,10 +52,10 @@ class Port:
 
 
 def serial_ready(fd):
-    """True while the pty is set to the printer's line setting, 9600 baud, no parity, 8 bits."""
+    """True while the pty is set to the printer's line setting, 9600 baud, no parity, 8 bits
+    (parity and 7 bits come as INPCK and ISTRIP, see ptyshim.c)."""
     attrs = termios.tcgetattr(fd)
-    cflag = attrs[2]
-    return attrs[5] == termios.B9600 and not cflag & termios.PARENB and cflag & termios.CSIZE == termios.CS8
+    return attrs[5] == termios.B9600 and not attrs[0] & (termios.INPCK | termios.ISTRIP)
 
 
 def main():
@@ -97,8 +98,9 @@ def main():
             elif kind == "serial":
                 data = os.read(key.fd, 4096)
                 reply = port.receive(data)
-                if reply and serial_ready(key.data[2]):
-                    os.write(key.fd, reply)
+                if reply:
+                    # At another line setting the printer's answer arrives as noise.
+                    os.write(key.fd, reply if serial_ready(key.data[2]) else b"\xff" * len(reply))
             else:
                 data = key.fileobj.recv(4096)
                 if not data:

@@ -2761,6 +2761,7 @@ namespace customer_interfaces
             this.CmdPCLFF.TabIndex = 1;
             this.CmdPCLFF.Text = "PCL Form Feed";
             this.CmdPCLFF.UseVisualStyleBackColor = false;
+            this.CmdPCLFF.Click += new System.EventHandler(this.CmdPCLFF_Click);
             // 
             // CmdFGLFF
             // 
