@@ -63,18 +63,31 @@ static class Ui
     }
 
     /// <summary>
-    /// Runs action and closes each message box that it shows; returns their texts.
+    /// Runs action and answers the dialogs that it shows: each message box is closed and its text
+    /// returned, each file dialog opens the next of files (or is cancelled when none is left).
     /// </summary>
-    public static List<string> Answering(Action action)
+    public static List<string> Answering(Action action, params string[] files)
     {
         var texts = new List<string>();
+        var next = new Queue<string>(files);
         var timer = new Timer { Interval = 100 };
         timer.Tick += (sender, e) =>
         {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
             {
-                texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                box.Close();
+                if (box.GetType().Name == "MessageBoxForm")
+                {
+                    texts.Add((string)Field(box, "msgbox_text"));
+                    box.Close();
+                }
+                var dialog = box.GetType().Name == "DialogForm" ? Field(box, "owner") as FileDialog : null;
+                if (dialog != null && next.Count > 0)
+                {
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = System.IO.Path.GetFullPath(next.Dequeue());
+                    Invoke(dialog, "OnClickOpenSaveButton");
+                }
+                else if (dialog != null)
+                    Invoke(dialog, "OnClickCancelButton");
             }
         };
         timer.Start();
@@ -86,5 +99,16 @@ static class Ui
         }
         timer.Dispose();
         return texts;
+    }
+
+    static object Field(object owner, string name)
+    {
+        return owner.GetType().BaseType.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(owner)
+            ?? owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(owner);
+    }
+
+    static void Invoke(object owner, string method)
+    {
+        typeof(FileDialog).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
     }
 }

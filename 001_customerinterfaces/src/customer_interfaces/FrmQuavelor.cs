@@ -137,6 +137,7 @@ namespace customer_interfaces
             if (CmdConnect.Text == "Connect")
             {
                 Display_Text("Attempting to open IP port.");
+                checking_for_data = true;
                 new EthernetPort.PortAccess(this);
                 success = EthernetPort.PortAccess.open_ip(IP_Address.Text);
                 if (success)

@@ -187,7 +187,7 @@ namespace EthernetPort
                 this.dataReadingThread.Start();
                 Thread.Sleep(0);
             }
-            else if (this.dataReadingThread.ThreadState.ToString() == "Running")
+            else if (this.dataReadingThread.IsAlive)
             {
                 customer_interfaces.FrmQuavelor.checking_for_data = false;
                 this.dataReadingThread.Abort();

@@ -1442,7 +1442,7 @@ namespace customer_interfaces
                     filetext = "ttf(*.ttf)|*.ttf";
                     break;
                 default:
-                    filetext = "all files(*.*)|*.*|";
+                    filetext = "all files(*.*)|*.*";
                     break;
             }
 
