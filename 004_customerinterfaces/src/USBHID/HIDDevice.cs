@@ -611,14 +611,13 @@ namespace USBHID
         }
         public void readData()
         {
-            // The state is compared as text, so only the exact strings "Unstarted" and "Running"
-            // take the first two branches.
+            // An unstarted thread is started and a live one is stopped.
             if (dataReadingThread.ThreadState.ToString() == "Unstarted")
             {
                 dataReadingThread.Start();
                 Thread.Sleep(0);
             }
-            else if (dataReadingThread.ThreadState.ToString() == "Running")
+            else if (dataReadingThread.IsAlive)
             {
                 // Clearing the flag ends both read loops, and the thread is also aborted.
                 FrmQuavelor.checking_for_data = false;
@@ -638,7 +637,7 @@ namespace USBHID
         }
         public void abortreadData()
         {
-            if (dataReadingThread.ThreadState.ToString() == "Running")
+            if (dataReadingThread.IsAlive)
             {
                 dataReadingThread.Abort();
             }
@@ -658,7 +657,7 @@ namespace USBHID
             {
                 Boolean success = USBQuavelor.CloseHandle(myUSB.HidReadHandle);
             }
-            if (dataReadingThread.ThreadState.ToString() == "Running")
+            if (dataReadingThread.IsAlive)
             {
                 dataReadingThread.Abort();
                 Thread.Sleep(100);
