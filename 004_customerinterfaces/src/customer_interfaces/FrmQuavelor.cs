@@ -2021,6 +2021,7 @@ namespace customer_interfaces
                     FrmEth.Enabled = false;
                     FrmStatus.Enabled = true;
                     CmdRead.Enabled = true;
+                    FrmParallel.Enabled = true;
                 }
                 if (Current_Port == "IP") //It is Ethernet port
                 {
