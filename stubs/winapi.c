@@ -3,7 +3,8 @@
  * only the functions called, and turns the ports into connections to the printer stand-in
  * (stubs/printer.py). A port name such as LPT1, or the one HID printer's device path, is a Unix
  * socket $QUAVELOR_PRINTER_DIR/NAME.sock (default printer/NAME.sock). The HID printer has vendor
- * id 0x0A43, product id 0x0201 (FGL46) and serial number 1234. PlaySound plays nothing. */
+ * id 0x0A43, product id 0x0201 (FGL46) and serial number 1234. PlaySound reads the wave file and
+ * plays nothing. */
 #include <errno.h>
 #include <poll.h>
 #include <stdint.h>
@@ -303,7 +304,14 @@ int GetPrinterW(intptr_t h, int level, unsigned char *buf, int size, int *needed
 
 /* ---------------- winmm ---------------- */
 
+/* A silent sound card: the file is opened and must be a RIFF WAVE file, and nothing is heard. */
 int PlaySound(const WCHAR *sound, void *module, int flags)
 {
-    return 1;
+    char name[300], header[12] = { 0 };
+    narrow(sound, name, sizeof name);
+    FILE *f = fopen(name, "rb");
+    if (!f) return 0;
+    size_t n = fread(header, 1, sizeof header, f);
+    fclose(f);
+    return n == sizeof header && memcmp(header, "RIFF", 4) == 0 && memcmp(header + 8, "WAVE", 4) == 0;
 }

@@ -148,4 +148,136 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         Ui.WaitFor(form, "X-On");
         Assert.Equal("<S2>\n", Sent(() => Ui.Click(form, "CmdS2")));
     }
+
+    /// <summary>
+    /// Send Text with two texts, then with an empty field, which sends nothing.
+    /// </summary>
+    void Send_text()
+    {
+        Ui.Click(form, "CmdText");
+        var text = Ui.Dialog<Form>();
+        foreach (string line in new[] { "<RC100,100><F11>This is a test.<p>", "second" })
+        {
+            Ui.Get<TextBox>(text, "TxtText").Text = line;
+            Assert.Equal(line + "\n", Sent(() => Ui.Click(text, "CmdSend")));
+            Assert.Contains("Sent text: " + line, Ui.Messages(form));
+        }
+        Ui.Get<TextBox>(text, "TxtText").Text = "";
+        Ui.Click(text, "CmdSend");
+        Assert.Contains("No text entered, nothing sent.", Ui.Messages(form));
+        text.Close();
+    }
+
+    /// <summary>
+    /// Send ASCII Value: 65 sends 0x41, and an empty field shows the code's message.
+    /// </summary>
+    void Send_ascii<T>() where T : Form
+    {
+        Ui.Click(form, "CmdValue");
+        var number = Ui.Dialog<T>();
+        Ui.Get<TextBox>(number, "TxtNum1").Text = "65";
+        Assert.Equal("A", Sent(() => Ui.Click(number, "CmdOk")));
+        number = Ui.Dialog<T>();
+        Ui.Get<TextBox>(number, "TxtNum1").Text = "";
+        Ui.Click(number, "CmdOk");
+        Assert.Contains("No serial number entered, aborting current function.", Ui.Messages(form));
+        number.Close();
+    }
+
+    /// <summary>
+    /// Graphics: a BMP and a PCX into memory, a PCX printed, a manual logo id, a wrong id
+    /// rejected, and the download space cleared.
+    /// </summary>
+    void Graphics<T>() where T : Form
+    {
+        string bmp = File.ReadAllText("checkmark.bmp", System.Text.Encoding.GetEncoding(28591));
+        string pcx = File.ReadAllText("car.pcx", System.Text.Encoding.GetEncoding(28591));
+        Ui.Click(form, "CmdGraph");
+        var graphics = Ui.Dialog<T>();
+        Ui.Get<RadioButton>(graphics, "OptBmp").Checked = true;
+        Assert.Equal("\x1b<bmp><G94>" + bmp + "\x1b\0\0", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdDown"), "checkmark.bmp")));
+        Ui.Get<RadioButton>(graphics, "OptPcx").Checked = true;
+        Assert.Equal("\x1b<pcx><G144>" + pcx + "\x1b\0\0", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdDown"), "car.pcx")));
+        Assert.Equal("<pcx><G144>" + pcx + "<p>", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdPrint"), "car.pcx")));
+        Ui.Get<RadioButton>(graphics, "OptManual").Checked = true;
+        Ui.Get<TextBox>(graphics, "ID_Num").Text = "7";
+        Assert.StartsWith("<ID7>\x1b<pcx><G144>", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdDown"), "car.pcx")));
+        var boxes = Ui.Answering(() => Ui.Get<TextBox>(graphics, "ID_Num").Text = "4a");
+        Assert.Equal(new[] { "Invalid digit entered a.  Each character must be 0 to 9. Valid Range 1 to 99." }, boxes);
+        Assert.Equal("4", Ui.Get<TextBox>(graphics, "ID_Num").Text);
+        Assert.Equal("\x1b" + "c", Sent(() => Ui.Click(graphics, "CmdClearDown")));
+        graphics.Close();
+    }
+
+    [Fact]
+    public void P1_text_ascii_and_graphics()
+    {
+        Connect(new p1::customer_interfaces.FrmQuavelor());
+        Send_text();
+        Send_ascii<p1::customer_interfaces.FrmNum>();
+        Graphics<p1::customer_interfaces.FrmGraphics>();
+    }
+
+    [Fact]
+    public void P2_text_ascii_and_graphics()
+    {
+        Connect(new p2::customer_interfaces.FrmQuavelor());
+        Send_text();
+        Send_ascii<p2::customer_interfaces.FrmNum>();
+        Graphics<p2::customer_interfaces.FrmGraphics>();
+    }
+
+    [Fact]
+    public void P3_text_ascii_and_graphics()
+    {
+        Connect(new p3::customer_interfaces.FrmQuavelor());
+        Send_text();
+        Send_ascii<p3::customer_interfaces.FrmNum>();
+        Graphics<p3::customer_interfaces.FrmGraphics>();
+    }
+
+    [Fact]
+    public void P1_fgl_and_pcl_test_tickets()
+    {
+        Connect(new p1::customer_interfaces.FrmQuavelor());
+        Ui.Click(form, "CmdFGLTT");
+        var tickets = Ui.Dialog<p1::customer_interfaces.FrmTestTickets>();
+        Ui.Get<TextBox>(tickets, "TxtCount").Text = "2";
+        foreach (string kind in Ui.Items(tickets, "LstTicket"))
+        {
+            Ui.Choose(tickets, "LstTicket", kind);
+            string sent = Sent(() => Ui.Click(tickets, "CmdPrint"));
+            Assert.Equal(2, sent.Split(new[] { "<n>" }, StringSplitOptions.None).Length - 1);
+        }
+        tickets.Close();
+        Ui.Click(form, "CmdPCLTT");
+        tickets = Ui.Dialog<p1::customer_interfaces.FrmTestTickets>();
+        Assert.Equal(new[] { "Configuration Test" }, Ui.Items(tickets, "LstTicket"));
+        Assert.Equal(File.ReadAllText("config_hp.txt"), Sent(() => Ui.Click(tickets, "CmdPrint")));
+        tickets.Close();
+    }
+
+    [Fact]
+    public void P2_and_P3_pcl_test_page_and_logo_test()
+    {
+        Connect(new p2::customer_interfaces.FrmQuavelor());
+        Assert.Equal(File.ReadAllText("pcl_id"), Sent(() => Ui.Click(form, "CmdPCLTT")));
+        Assert.Contains("<LD11>", Sent(() => Ui.Click(form, "Cmd_Logo_Test")));
+        Dispose();
+        Connect(new p3::customer_interfaces.FrmQuavelor());
+        Assert.Equal(File.ReadAllText("pcl_id.prn"), Sent(() => Ui.Click(form, "CmdPCLTT")));
+        string logos = Sent(() => Ui.Click(form, "Cmd_Logo_Test"));
+        Assert.Contains("<ID2>\x1b<pcx>", logos);
+        Assert.Contains("<LD11>", logos);
+    }
+
+    [Fact]
+    public void P2_sound_on_and_off()
+    {
+        Connect(new p2::customer_interfaces.FrmQuavelor());
+        Ui.Get<RadioButton>(form, "OptOff").Checked = true;
+        Assert.False(p2::customer_interfaces.FrmQuavelor.speaking);
+        Ui.Get<RadioButton>(form, "OptOn").Checked = true;
+        Assert.True(p2::customer_interfaces.FrmQuavelor.speaking);
+    }
 }

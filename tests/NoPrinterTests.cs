@@ -1,9 +1,15 @@
 extern alias p1;
+extern alias p3;
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// With no printer stand-in running, the ports have nothing behind them.
+/// With no printer stand-in running, the ports have nothing behind them, or the test is the
+/// printer itself.
 /// </summary>
 public class NoPrinterTests
 {
@@ -32,5 +38,59 @@ public class NoPrinterTests
             Assert.Equal(new[] { "Unable to Open Serial Port COM4" }, boxes);
             Assert.Contains("Serial port communication failed", Ui.Messages(form));
         }
+    }
+
+    [Fact]
+    public void Out_of_tickets_with_sound_on_plays_its_file()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 9100);
+        listener.Start();
+        using (var form = new p3::customer_interfaces.FrmQuavelor())
+        {
+            form.Show();
+            Ui.Choose(form, "LstInterface", "Printer Interface");
+            var choice = Ui.Dialog<p3::customer_interfaces.FrmChoice>();
+            Ui.Get<RadioButton>(choice, "option2").Checked = true;
+            Ui.Click(choice, "CmdOk2");
+            Ui.Get<RadioButton>(form, "OptOn").Checked = true;
+            Ui.Get<TextBox>(form, "IP_Address").Text = "127.0.0.1";
+            Ui.Click(form, "CmdConnect");
+            using (var printer = listener.AcceptTcpClient())
+            {
+                printer.GetStream().WriteByte(0x10);
+                Ui.WaitFor(form, "Out of Tickets");
+                printer.GetStream().WriteByte(0x11);
+                Ui.WaitFor(form, "X-On");
+            }
+            Ui.Click(form, "CmdConnect");
+        }
+        listener.Stop();
+    }
+
+    [Fact]
+    public void P1_help_opens_its_files_in_the_help_viewer()
+    {
+        File.WriteAllText("viewer", "#!/bin/sh\necho \"$@\" >> viewer.log\n");
+        File.Delete("viewer.log");
+        System.Diagnostics.Process.Start("chmod", "+x viewer").WaitForExit();
+        Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", Path.GetFullPath("viewer"));
+        using (var form = new p1::customer_interfaces.FrmQuavelor())
+        {
+            form.Show();
+            form.Activate();
+            Ui.Click(form, "CmdHelp");
+            foreach (string button in new[] { "CmdGraph", "CmdWifi" })
+            {
+                // A right-click on the button: its menu opens with the button as its source.
+                var menu = Ui.Get<Button>(form, button).ContextMenuStrip;
+                typeof(ContextMenuStrip).GetField("source_control", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(menu, Ui.Get<Button>(form, button));
+                menu.Items[0].PerformClick();
+            }
+            Ui.Messages(form);
+            System.Threading.Thread.Sleep(500);
+        }
+        Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", null);
+        Assert.Equal(new[] { "file:help.chm", "file:graphics.jpg", "file:wep.jpg" }, File.ReadAllLines("viewer.log"));
+        Assert.True(File.Exists("help.chm") && File.Exists("graphics.jpg") && File.Exists("wep.jpg"));
     }
 }

@@ -70,6 +70,7 @@ static class Ui
     {
         var texts = new List<string>();
         var next = new Queue<string>(files);
+        var seen = new Dictionary<FileDialog, int>();
         var timer = new Timer { Interval = 100 };
         timer.Tick += (sender, e) =>
         {
@@ -81,13 +82,15 @@ static class Ui
                     box.Close();
                 }
                 var dialog = box.GetType().Name == "DialogForm" ? Field(box, "owner") as FileDialog : null;
-                if (dialog != null && next.Count > 0)
-                {
-                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = System.IO.Path.GetFullPath(next.Dequeue());
-                    Invoke(dialog, "OnClickOpenSaveButton");
-                }
-                else if (dialog != null)
-                    Invoke(dialog, "OnClickCancelButton");
+                // A file dialog is answered once, when it has settled for half a second: Mono's
+                // dialog can hang when answered while it still lists its folder.
+                if (dialog == null || (seen[dialog] = seen.TryGetValue(dialog, out int ticks) ? ticks + 1 : 1) != 5)
+                    continue;
+                // Answered after this tick, so that a message box it raises is answered too.
+                string file = next.Count > 0 ? System.IO.Path.GetFullPath(next.Dequeue()) : null;
+                if (file != null)
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
+                box.BeginInvoke(new Action(() => Invoke(dialog, file != null ? "OnClickOpenSaveButton" : "OnClickCancelButton")));
             }
         };
         timer.Start();

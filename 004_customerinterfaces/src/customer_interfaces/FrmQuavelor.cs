@@ -1356,7 +1356,7 @@ namespace customer_interfaces
         {
             // This command is used to speak the speficied .wav file
             //-------------------------------
-            PlaySound(fn, new System.IntPtr(), PlaySoundFlags.SND_SYNC);
+            if (speaking) PlaySound(fn, new System.IntPtr(), PlaySoundFlags.SND_SYNC);
         }
 
         /// <summary>
@@ -2441,6 +2441,7 @@ namespace customer_interfaces
             this.OptOff.TabIndex = 14;
             this.OptOff.Text = "Off";
             this.OptOff.UseVisualStyleBackColor = true;
+            this.OptOff.CheckedChanged += new System.EventHandler(this.OptOff_CheckedChanged);
             // 
             // OptOn
             // 
@@ -2453,6 +2454,7 @@ namespace customer_interfaces
             this.OptOn.TabStop = true;
             this.OptOn.Text = "On";
             this.OptOn.UseVisualStyleBackColor = true;
+            this.OptOn.CheckedChanged += new System.EventHandler(this.OptOn_CheckedChanged);
             // 
             // FrmStatus
             // 
