@@ -19,6 +19,8 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
     {
         this.printer = printer;
         File.WriteAllText("font.ttf", "ABCD");
+        File.WriteAllText("code.bin", "ABCD");
+        File.WriteAllText("font.fnt", "ABCD");
         File.WriteAllBytes("other.prn", new byte[] { 0x1B, (byte)'E', 0x0C });
     }
 
@@ -279,5 +281,47 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         Assert.False(p2::customer_interfaces.FrmQuavelor.speaking);
         Ui.Get<RadioButton>(form, "OptOn").Checked = true;
         Assert.True(p2::customer_interfaces.FrmQuavelor.speaking);
+    }
+
+    /// <summary>
+    /// A FrmNum of P1 opened by button, with its fields filled and OK pressed; returns what was
+    /// sent.
+    /// </summary>
+    string Number(string button, params string[] fields)
+    {
+        return Sent(() =>
+        {
+            Ui.Click(form, button);
+            var number = Ui.Dialog<p1::customer_interfaces.FrmNum>();
+            for (int i = 0; i < fields.Length; i++)
+                Ui.Get<TextBox>(number, "TxtNum" + (i + 1)).Text = fields[i];
+            Ui.Click(number, "CmdOk");
+            number.Close();
+        });
+    }
+
+    [Fact]
+    public void P1_update_firmware_and_font()
+    {
+        Connect(new p1::customer_interfaces.FrmQuavelor());
+        string header = "<EF>" + new string('\0', 85);
+        Assert.Equal(header + "<uc4>ABCD<ck266>", Sent(() => Ui.Answering(() => Ui.Click(form, "CmdFirm"), "code.bin")));
+        Assert.Equal(header + "<uf4>ABCD<ck266>", Sent(() => Ui.Answering(() => Ui.Click(form, "CmdFont"), "font.fnt")));
+    }
+
+    [Fact]
+    public void P1_licence_and_serial_number_commands()
+    {
+        Connect(new p1::customer_interfaces.FrmQuavelor());
+        Assert.Equal("<XF123,LIC-1>\n", Number("CmdExpFlash", "123", "LIC-1"));
+        Assert.Equal("<U40123,LIC-2>\n", Number("Cmd40", "123", "LIC-2"));
+        Assert.Equal("<D20123,LIC-3>\n", Number("Cmd20", "123", "LIC-3"));
+        Assert.Equal("<SN123,123>\n", Number("CmdEstDef", "123"));
+        Assert.Equal("", Number("CmdEstDef", "1000000"));
+        Assert.Contains("Invalid serial number so 'Establish new Factory Defaults' Aborted.  Serial Number must be >= 0 and <= 999999", Ui.Messages(form));
+        Assert.Equal("", Number("CmdChangeSN", "123", "456", "wrong"));
+        Assert.Contains("Invalid Password, Distributor Privileges denied.", Ui.Messages(form));
+        Assert.Equal("", Number("CmdExpFlash", ""));
+        Assert.Contains("No serial number entered, aborting current function.", Ui.Messages(form));
     }
 }
