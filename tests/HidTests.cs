@@ -15,6 +15,8 @@ public class HidTests : IClassFixture<PrinterStandIn>
     public HidTests(PrinterStandIn printer)
     {
         this.printer = printer;
+        // As at P1's start, whatever an earlier window in this process left.
+        p1::customer_interfaces.FrmQuavelor.checking_for_data = true;
     }
 
     /// <summary>
@@ -48,8 +50,6 @@ public class HidTests : IClassFixture<PrinterStandIn>
     [Fact]
     public void P1_usb_hid()
     {
-        // As at P1's start, whatever an earlier window in this process left.
-        p1::customer_interfaces.FrmQuavelor.checking_for_data = true;
         using (var form = new p1::customer_interfaces.FrmQuavelor())
         {
             form.Show();

@@ -2,6 +2,7 @@ extern alias p1;
 extern alias p3;
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
@@ -86,11 +87,23 @@ public class NoPrinterTests
                 typeof(ContextMenuStrip).GetField("source_control", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(menu, Ui.Get<Button>(form, button));
                 menu.Items[0].PerformClick();
             }
-            Ui.Messages(form);
-            System.Threading.Thread.Sleep(500);
+            for (int tries = 0; tries < 30 && (!File.Exists("viewer.log") || File.ReadAllLines("viewer.log").Length < 3); tries++)
+                System.Threading.Thread.Sleep(100);
         }
         Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", null);
-        Assert.Equal(new[] { "file:help.chm", "file:graphics.jpg", "file:wep.jpg" }, File.ReadAllLines("viewer.log"));
+        // The viewers run side by side, so their lines come in any order.
+        Assert.Equal(new[] { "file:graphics.jpg", "file:help.chm", "file:wep.jpg" }, File.ReadAllLines("viewer.log").OrderBy(line => line));
         Assert.True(File.Exists("help.chm") && File.Exists("graphics.jpg") && File.Exists("wep.jpg"));
+    }
+
+    [Fact]
+    public void P3_reports_an_offline_driver()
+    {
+        using (var form = new p3::customer_interfaces.FrmQuavelor())
+        {
+            form.Show();
+            Ui.Answering(() => Ui.Choose(form, "LstInterface", "Printer Driver"));
+            Assert.Contains("Communication Failure - The printer associated with driver Quavelor appears to be offline.", Ui.Messages(form));
+        }
     }
 }

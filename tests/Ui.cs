@@ -64,13 +64,15 @@ static class Ui
 
     /// <summary>
     /// Runs action and answers the dialogs that it shows: each message box is closed and its text
-    /// returned, each file dialog opens the next of files (or is cancelled when none is left).
+    /// returned, each file dialog opens the next of files (or is cancelled when none is left), and
+    /// a print dialog takes the printer it offers.
     /// </summary>
     public static List<string> Answering(Action action, params string[] files)
     {
         var texts = new List<string>();
         var next = new Queue<string>(files);
         var seen = new Dictionary<FileDialog, int>();
+        var answered = new HashSet<Form>();
         var timer = new Timer { Interval = 100 };
         timer.Tick += (sender, e) =>
         {
@@ -81,6 +83,8 @@ static class Ui
                     texts.Add((string)Field(box, "msgbox_text"));
                     box.Close();
                 }
+                if (box.GetType().Name == "DialogForm" && Field(box, "owner") is PrintDialog && answered.Add(box))
+                    box.BeginInvoke(new Action(() => ((Button)box.AcceptButton).PerformClick()));
                 var dialog = box.GetType().Name == "DialogForm" ? Field(box, "owner") as FileDialog : null;
                 // A file dialog is answered once, when it has settled for half a second: Mono's
                 // dialog can hang when answered while it still lists its folder.
@@ -106,8 +110,12 @@ static class Ui
 
     static object Field(object owner, string name)
     {
-        return owner.GetType().BaseType.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(owner)
-            ?? owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(owner);
+        for (Type type = owner.GetType(); ; type = type.BaseType)
+        {
+            FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            if (field != null)
+                return field.GetValue(owner);
+        }
     }
 
     static void Invoke(object owner, string method)
