@@ -30,10 +30,7 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         form.Show();
         if (form is p3::customer_interfaces.FrmQuavelor)
         {
-            Ui.Choose(form, "LstInterface", "Printer Interface");
-            var choice = Ui.Dialog<p3::customer_interfaces.FrmChoice>();
-            Ui.Get<RadioButton>(choice, "option2").Checked = true;
-            Ui.Click(choice, "CmdOk2");
+            Ui.Choose_p3_port(form, "option2");
         }
         else
             Ui.Choose(form, "LstInterface", "ETHERNET");

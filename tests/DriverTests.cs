@@ -40,10 +40,7 @@ public class DriverTests : IClassFixture<PrinterStandIn>
             Ui.WaitFor(form, "X-On");
             Ui.Get<RadioButton>(form, "AROff").Checked = true;
             Ui.Get<ComboBox>(form, "LstInterface").SelectedIndex = -1;
-            Ui.Choose(form, "LstInterface", "Printer Interface");
-            var choice = Ui.Dialog<p3::customer_interfaces.FrmChoice>();
-            Ui.Get<RadioButton>(choice, "option2").Checked = true;
-            Ui.Click(choice, "CmdOk2");
+            Ui.Choose_p3_port(form, "option2");
             Assert.Equal("", printer.Sent("DRIVER", () => p3::customer_interfaces.RawPrinterHelper.Write_Printer("<p>")));
         }
     }

@@ -59,10 +59,7 @@ public class EthernetTests : IClassFixture<PrinterStandIn>
         using (var form = new p3::customer_interfaces.FrmQuavelor())
         {
             form.Show();
-            Ui.Choose(form, "LstInterface", "Printer Interface");
-            var choice = Ui.Dialog<p3::customer_interfaces.FrmChoice>();
-            Ui.Get<RadioButton>(choice, "option2").Checked = true;
-            Ui.Click(choice, "CmdOk2");
+            Ui.Choose_p3_port(form, "option2");
             Ethernet_job(form);
         }
     }

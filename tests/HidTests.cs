@@ -104,10 +104,7 @@ public class HidTests : IClassFixture<PrinterStandIn>
         using (var form = new p3::customer_interfaces.FrmQuavelor())
         {
             form.Show();
-            Ui.Choose(form, "LstInterface", "Printer Interface");
-            var choice = Ui.Dialog<p3::customer_interfaces.FrmChoice>();
-            Ui.Get<RadioButton>(choice, "option1").Checked = true;
-            Ui.Click(choice, "CmdOk2");
+            Ui.Choose_p3_port(form, "option1");
             Hid_job(form);
             Ui.Click(form, "CmdStatus");
             Assert.Equal("Printer Ready", Ui.Messages(form)[Ui.Messages(form).Length - 1]);

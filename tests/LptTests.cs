@@ -71,10 +71,7 @@ public class LptTests : IClassFixture<PrinterStandIn>
             Lpt_job(form, port =>
             {
                 Ui.Get<ComboBox>(form, "LstInterface").SelectedIndex = -1;
-                Ui.Choose(form, "LstInterface", "Printer Interface");
-                var choice = Ui.Dialog<p3::customer_interfaces.FrmChoice>();
-                Ui.Get<RadioButton>(choice, port == "LPT1" ? "option3" : "option5").Checked = true;
-                Ui.Click(choice, "CmdOk2");
+                Ui.Choose_p3_port(form, port == "LPT1" ? "option3" : "option5");
             });
             Wait_for_status(form);
         }

@@ -49,10 +49,7 @@ public class NoPrinterTests
         using (var form = new p3::customer_interfaces.FrmQuavelor())
         {
             form.Show();
-            Ui.Choose(form, "LstInterface", "Printer Interface");
-            var choice = Ui.Dialog<p3::customer_interfaces.FrmChoice>();
-            Ui.Get<RadioButton>(choice, "option2").Checked = true;
-            Ui.Click(choice, "CmdOk2");
+            Ui.Choose_p3_port(form, "option2");
             Ui.Get<RadioButton>(form, "OptOn").Checked = true;
             Ui.Get<TextBox>(form, "IP_Address").Text = "127.0.0.1";
             Ui.Click(form, "CmdConnect");

@@ -1,3 +1,4 @@
+extern alias p3;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -121,5 +122,16 @@ static class Ui
     static void Invoke(object owner, string method)
     {
         typeof(FileDialog).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+    }
+
+    /// <summary>
+    /// P3's "Printer Interface": the port list of FrmChoice, where each option is a port.
+    /// </summary>
+    public static void Choose_p3_port(Form form, string option)
+    {
+        Choose(form, "LstInterface", "Printer Interface");
+        var choice = Dialog<p3::customer_interfaces.FrmChoice>();
+        Get<RadioButton>(choice, option).Checked = true;
+        Click(choice, "CmdOk2");
     }
 }
