@@ -18,14 +18,13 @@
 #define HID_PATH "\\\\?\\hid#vid_0a43&pid_0201#7&1234&0&0000#{4d1e55b2-f16f-11cf-88cb-001111000030}"
 #define ERROR_INSUFFICIENT_BUFFER 122
 #define ERROR_IO_PENDING 997
-#define FILE_FLAG_OVERLAPPED 0x40000000
 #define MAX_HANDLES 256
 #define FIRST_HANDLE 100
 
 typedef uint16_t WCHAR;
 enum { FREE, PORT, EVENT };
 struct port { char name[16]; int fd; };
-struct handle { int type; int port; int overlapped; int pend_port; unsigned char *pend_buf; int pend_len; void *pend_ov; };
+struct handle { int type; int port; int pend_port; unsigned char *pend_buf; int pend_len; void *pend_ov; };
 static struct port ports[16];
 static struct handle handles[MAX_HANDLES];
 
@@ -106,7 +105,6 @@ int CreateFileW(const WCHAR *name, uint32_t access, int share, void *security, i
     narrow(name, n, sizeof n);
     int h = open_port(strcmp(n, HID_PATH) == 0 ? "HID" : strncmp(n, "\\\\.\\", 4) == 0 ? n + 4 : n);
     if (h < 0) errno = 2;
-    else get(h)->overlapped = (flags & FILE_FLAG_OVERLAPPED) != 0;
     return h;
 }
 
@@ -157,11 +155,13 @@ int WaitForSingleObject(intptr_t h, int ms)
     return 0;
 }
 
+/* Drops the reads pending on the handle's port. */
 int CancelIo(int h)
 {
-    for (int i = 0; i < MAX_HANDLES; i++)
-        if (handles[i].type == EVENT) handles[i].pend_ov = NULL;
-    return 1;
+    struct handle *e = get(h);
+    for (int i = 0; e && i < MAX_HANDLES; i++)
+        if (handles[i].type == EVENT && handles[i].pend_port == e->port) handles[i].pend_ov = NULL;
+    return e != NULL;
 }
 
 /* ---------------- setupapi: one HID interface ---------------- */
