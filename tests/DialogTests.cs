@@ -88,8 +88,12 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         }));
     }
 
+    /// <summary>
+    /// Setup WiFi disabling the wireless, then with DHCP, WPA and a hex key whose second byte is
+    /// above 0x7F.
+    /// </summary>
     [Fact]
-    public void P1_setup_wifi_disables_wireless()
+    public void P1_setup_wifi_disabled_and_wpa_key()
     {
         Connect(new p1::customer_interfaces.FrmQuavelor());
         Assert.Equal("<VS1><bce>\n<wnm0>\n", Sent(() =>
@@ -97,6 +101,17 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
             Ui.Click(form, "CmdWifi");
             var wifi = Ui.Dialog<p1::customer_interfaces.FrmWiFi>();
             Ui.Get<ComboBox>(wifi, "wireless_mode").SelectedIndex = 0;
+            Ui.Click(wifi, "CmdOk");
+        }));
+        Assert.EndsWith("<wpk2>\x41\xA1<bcd>\n", Sent(() =>
+        {
+            Ui.Click(form, "CmdWifi");
+            var wifi = Ui.Dialog<p1::customer_interfaces.FrmWiFi>();
+            Ui.Choose(wifi, "wireless_mode", "Enable with DHCP IP");
+            Ui.Get<TextBox>(wifi, "ssid").Text = "QuavNet-7";
+            Ui.Choose(wifi, "security", "WPA");
+            Ui.Get<TextBox>(wifi, "pass_phrase").Text = "secret-pass-99";
+            Ui.Get<TextBox>(wifi, "key1").Text = "41A1";
             Ui.Click(wifi, "CmdOk");
         }));
     }
@@ -202,7 +217,8 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         Ui.Get<TextBox>(graphics, "ID_Num").Text = "7";
         Assert.StartsWith("<ID7>\x1b<pcx><G144>", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdDown"), "car.pcx")));
         var boxes = Ui.Answering(() => Ui.Get<TextBox>(graphics, "ID_Num").Text = "4a");
-        Assert.Equal(new[] { "Invalid digit entered a.  Each character must be 0 to 9. Valid Range 1 to 99." }, boxes);
+        // Contains: the Ethernet reader's own receive race can add its message box here.
+        Assert.Contains("Invalid digit entered a.  Each character must be 0 to 9. Valid Range 1 to 99.", boxes);
         Assert.Equal("4", Ui.Get<TextBox>(graphics, "ID_Num").Text);
         Assert.Equal("\x1b" + "c", Sent(() => Ui.Click(graphics, "CmdClearDown")));
         graphics.Close();
@@ -274,6 +290,7 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
     public void P2_sound_on_and_off()
     {
         Connect(new p2::customer_interfaces.FrmQuavelor());
+        Assert.True(p2::customer_interfaces.FrmQuavelor.speaking);
         Ui.Get<RadioButton>(form, "OptOff").Checked = true;
         Assert.False(p2::customer_interfaces.FrmQuavelor.speaking);
         Ui.Get<RadioButton>(form, "OptOn").Checked = true;

@@ -59,6 +59,18 @@ public class LptTests : IClassFixture<PrinterStandIn>
             form.Show();
             Lpt_job(form, port => Ui.Choose(form, "LstInterface", port));
             Wait_for_status(form);
+            // The Logo test downloads under the printer's IDs, not the 42 left in Graphics.
+            Ui.Click(form, "CmdGraph");
+            var graphics = Ui.Dialog<p2::customer_interfaces.FrmGraphics>();
+            Ui.Get<RadioButton>(graphics, "OptManual").Checked = true;
+            Ui.Get<TextBox>(graphics, "ID_Num").Text = "42";
+            Ui.Answering(() => Ui.Click(graphics, "CmdDown"));
+            graphics.Close();
+            string logos = printer.Sent("LPT3", () => Ui.Click(form, "Cmd_Logo_Test"));
+            Assert.Contains("<ID10>\x1b<bmp>", logos);
+            Assert.DoesNotContain("<ID42>", logos);
+            Ui.Choose(form, "LstInterface", "ETHERNET");
+            Assert.False(Ui.Get<Button>(form, "CmdRead").Enabled);
         }
     }
 

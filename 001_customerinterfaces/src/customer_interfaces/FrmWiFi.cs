@@ -591,7 +591,7 @@ namespace customer_interfaces
             if ( hex_key.Length > 0 )
             {
                 byte[] buffer = new byte[hex_key.Length];
-                buffer = System.Text.Encoding.ASCII.GetBytes(hex_key);
+                buffer = System.Text.Encoding.GetEncoding(28591).GetBytes(hex_key);
                 FrmQuavelor frm1 = new FrmQuavelor();
                 frm1.Transmitb(buffer);
             }

@@ -48,7 +48,7 @@ namespace customer_interfaces
         public static bool wait_status = false;          // Flag used to know to wait for printer to 
                                                          // respond before proceeding with processing
 
-        public static bool speaking = false;             // Turn on to process sound (must have wav files on host)
+        public static bool speaking = true;              // Turn on to process sound (must have wav files on host)
         public static bool status_found = false;         // Flag to mark status found
 
         public static int write_timeout = 2000;          // Delay to allow time for write to happen(ms)
@@ -1738,6 +1738,7 @@ namespace customer_interfaces
             Display_Text("First clearing all user download space of previous downloaded logos, symbols and TTFs.");
             Display_Text("");
             clear_download_space();
+            Logo_ID_Number = "";        // The printer's own IDs, not one left from FrmGraphics
             Display_Text("Downloading images into memory now.");
             Display_Text("Downloading file car.pcx with FGL ID = 1");
             filenametodownload = "car.pcx";
@@ -2012,6 +2013,7 @@ namespace customer_interfaces
             if (Current_Port != "")
             {
                 Cmd_Logo_Test.Enabled = true;                   //turn on new download logo test button
+                FrmParallel.Enabled = (Current_Port == "PAR");  //the Parallel group belongs to LPT only
                 if (Current_Port == "PAR") //It is parallel port
                 {
                     printer_ready();
@@ -2021,7 +2023,6 @@ namespace customer_interfaces
                     FrmEth.Enabled = false;
                     FrmStatus.Enabled = true;
                     CmdRead.Enabled = true;
-                    FrmParallel.Enabled = true;
                 }
                 if (Current_Port == "IP") //It is Ethernet port
                 {
