@@ -3,6 +3,7 @@ extern alias p2;
 extern alias p3;
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -90,13 +91,13 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
 
     /// <summary>
     /// Setup WiFi disabling the wireless, then with DHCP, WPA and a hex key whose second byte is
-    /// above 0x7F.
+    /// above 0x7F, then with a pasted key of an odd length holding a character that is not hex.
     /// </summary>
     [Fact]
     public void P1_setup_wifi_disabled_and_wpa_key()
     {
         Connect(new p1::customer_interfaces.FrmQuavelor());
-        Assert.Equal("<VS1><bce>\n<wnm0>\n", Sent(() =>
+        Assert.Equal("<VS1><bce>\n<wnm0>\n<bcd>\n", Sent(() =>
         {
             Ui.Click(form, "CmdWifi");
             var wifi = Ui.Dialog<p1::customer_interfaces.FrmWiFi>();
@@ -112,6 +113,18 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
             Ui.Choose(wifi, "security", "WPA");
             Ui.Get<TextBox>(wifi, "pass_phrase").Text = "secret-pass-99";
             Ui.Get<TextBox>(wifi, "key1").Text = "41A1";
+            Ui.Click(wifi, "CmdOk");
+        }));
+        Assert.EndsWith("<wpk1>\x41<bcd>\n", Sent(() =>
+        {
+            Ui.Click(form, "CmdWifi");
+            var wifi = Ui.Dialog<p1::customer_interfaces.FrmWiFi>();
+            Ui.Choose(wifi, "wireless_mode", "Enable with DHCP IP");
+            Ui.Get<TextBox>(wifi, "ssid").Text = "QuavNet-7";
+            Ui.Choose(wifi, "security", "WPA");
+            Ui.Get<TextBox>(wifi, "pass_phrase").Text = "secret-pass-99";
+            Ui.Get<TextBox>(wifi, "key1").Text = "4G1A";
+            Assert.Equal("41A", Ui.Get<TextBox>(wifi, "key1").Text);
             Ui.Click(wifi, "CmdOk");
         }));
     }
@@ -183,7 +196,25 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
     }
 
     /// <summary>
-    /// Send ASCII Value: 65 sends 0x41, and an empty field shows the code's message.
+    /// Sent texts of 140 characters and more with no space to break at: one of 140 is one line, a
+    /// longer one is cut at 140 with no character lost.
+    /// </summary>
+    void Long_text()
+    {
+        Ui.Click(form, "CmdText");
+        var text = Ui.Dialog<Form>();
+        Ui.Get<TextBox>(text, "TxtText").Text = new string('x', 129);
+        Ui.Click(text, "CmdSend");
+        Assert.Equal("Sent text: " + new string('x', 129), Ui.Messages(form)[Ui.Messages(form).Length - 1]);
+        Ui.Get<TextBox>(text, "TxtText").Text = new string('y', 140);
+        Ui.Click(text, "CmdSend");
+        Assert.Equal(new[] { "Sent text: " + new string('y', 129), new string('y', 11) }, Ui.Messages(form).Skip(Ui.Messages(form).Length - 2));
+        text.Close();
+    }
+
+    /// <summary>
+    /// Send ASCII Value: 65 sends 0x41, and an empty field or one that is not a number shows the
+    /// code's message.
     /// </summary>
     void Send_ascii<T>() where T : Form
     {
@@ -192,9 +223,12 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         Ui.Get<TextBox>(number, "TxtNum1").Text = "65";
         Assert.Equal("A", Sent(() => Ui.Click(number, "CmdOk")));
         number = Ui.Dialog<T>();
-        Ui.Get<TextBox>(number, "TxtNum1").Text = "";
-        Ui.Click(number, "CmdOk");
-        Assert.Contains("No serial number entered, aborting current function.", Ui.Messages(form));
+        foreach (string wrong in new[] { "", "x" })
+        {
+            Ui.Get<TextBox>(number, "TxtNum1").Text = wrong;
+            Ui.Click(number, "CmdOk");
+            Assert.Equal("No serial number entered, aborting current function.", Ui.Messages(form)[Ui.Messages(form).Length - 1]);
+        }
         number.Close();
     }
 
@@ -209,9 +243,9 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         Ui.Click(form, "CmdGraph");
         var graphics = Ui.Dialog<T>();
         Ui.Get<RadioButton>(graphics, "OptBmp").Checked = true;
-        Assert.Equal("\x1b<bmp><G94>" + bmp + "\x1b\0\0", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdDown"), "checkmark.bmp")));
+        Assert.Equal("\x1b<bmp><G94>" + bmp + "\x1b", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdDown"), "checkmark.bmp")));
         Ui.Get<RadioButton>(graphics, "OptPcx").Checked = true;
-        Assert.Equal("\x1b<pcx><G144>" + pcx + "\x1b\0\0", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdDown"), "car.pcx")));
+        Assert.Equal("\x1b<pcx><G144>" + pcx + "\x1b", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdDown"), "car.pcx")));
         Assert.Equal("<pcx><G144>" + pcx + "<p>", Sent(() => Ui.Answering(() => Ui.Click(graphics, "CmdPrint"), "car.pcx")));
         Ui.Get<RadioButton>(graphics, "OptManual").Checked = true;
         Ui.Get<TextBox>(graphics, "ID_Num").Text = "7";
@@ -238,6 +272,7 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
     {
         Connect(new p2::customer_interfaces.FrmQuavelor());
         Send_text();
+        Long_text();
         Send_ascii<p2::customer_interfaces.FrmNum>();
         Graphics<p2::customer_interfaces.FrmGraphics>();
     }
@@ -247,6 +282,7 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
     {
         Connect(new p3::customer_interfaces.FrmQuavelor());
         Send_text();
+        Long_text();
         Send_ascii<p3::customer_interfaces.FrmNum>();
         Graphics<p3::customer_interfaces.FrmGraphics>();
     }
@@ -263,6 +299,9 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
             Ui.Choose(tickets, "LstTicket", kind);
             string sent = Sent(() => Ui.Click(tickets, "CmdPrint"));
             Assert.Equal(2, sent.Split(new[] { "<n>" }, StringSplitOptions.None).Length - 1);
+            // Each ticket carries its own number only.
+            if (kind.StartsWith("Standard"))
+                Assert.Equal(2, sent.Split(new[] { "<RC100,40>" }, StringSplitOptions.None).Length - 1);
         }
         tickets.Close();
         Ui.Click(form, "CmdPCLTT");
@@ -281,6 +320,9 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         Dispose();
         Connect(new p3::customer_interfaces.FrmQuavelor());
         Assert.Equal(File.ReadAllText("pcl_id.prn"), Sent(() => Ui.Click(form, "CmdPCLTT")));
+        Ui.Get<TextBox>(form, "number_of_tickets").Text = "";
+        Ui.Click(form, "CmdFGLTT");
+        Assert.Contains("0 Standard FGL Test tickets are now being sent to the printer.", Ui.Messages(form));
         string logos = Sent(() => Ui.Click(form, "Cmd_Logo_Test"));
         Assert.Contains("<ID2>\x1b<pcx>", logos);
         Assert.Contains("<LD11>", logos);
@@ -335,6 +377,8 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
         Assert.Contains("Invalid serial number so 'Establish new Factory Defaults' Aborted.  Serial Number must be >= 0 and <= 999999", Ui.Messages(form));
         Assert.Equal("", Number("CmdChangeSN", "123", "456", "wrong"));
         Assert.Contains("Invalid Password, Distributor Privileges denied.", Ui.Messages(form));
+        Assert.Equal("", Number("CmdChangeSN", "123", "4x6", "wrong"));
+        Assert.Equal("", Number("CmdValue", "300"));
         Assert.Equal("", Number("CmdExpFlash", ""));
         Assert.Contains("No serial number entered, aborting current function.", Ui.Messages(form));
     }

@@ -39,6 +39,12 @@ public class EthernetTests : IClassFixture<PrinterStandIn>
             form.Show();
             Ui.Choose(form, "LstInterface", "ETHERNET");
             Ethernet_job(form);
+            // Disconnect after the reader has ended (CFD Flag) starts no new reader.
+            Ui.Click(form, "CmdConnect");
+            Ui.Click(form, "button1");
+            System.Threading.Thread.Sleep(200);
+            Ui.Click(form, "CmdConnect");
+            Assert.False(p1::customer_interfaces.FrmQuavelor.checking_for_data);
         }
     }
 

@@ -34,6 +34,10 @@ public class SerialTests : IClassFixture<PrinterStandIn>
             Serial_job(form);
             Ui.Click(form, "CmdRead");
             Assert.Contains("Ticket ACK", Ui.Messages(form));
+            // The next baud search closes the port that the last one left open.
+            var first = p1::Serial_Port.PortAccess.Quavelor_Serial;
+            Ui.Choose(form, "LstInterface", "COM2");
+            Assert.False(first.IsOpen);
         }
     }
 

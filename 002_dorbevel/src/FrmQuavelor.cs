@@ -234,15 +234,15 @@ namespace customer_interfaces {
         /// <summary>
         /// Touches lstResult directly, so it must run on the UI thread. It splits at 140 characters
         /// and keeps 15 rows in view. Example: a 200-character line whose first space at or after
-        /// 140 is at 145 becomes characters 0 to 144 and 146 to 199. The character at the split
-        /// point is dropped.
+        /// 140 is at 145 becomes characters 0 to 144 and 146 to 199. A space at the split point is
+        /// dropped.
         /// </summary>
         public void Display_Text(String s) {
             string t1, t2;
             int temp = 140;
             int index;
 
-            if (s.Length < temp) {
+            if (s.Length <= temp) {
                 lstResult.Items.Add(s);
             } else {
                 index = s.IndexOf(" ", temp);
@@ -251,7 +251,7 @@ namespace customer_interfaces {
                 if (index < 0) index = s.IndexOf(" ", temp - 10);
                 if (index < 0) index = temp;
                 t1 = s.Substring(0, index);
-                t2 = s.Substring(index + 1);
+                t2 = s.Substring(s[index] == ' ' ? index + 1 : index);
                 lstResult.Items.Add(t1);
                 lstResult.Items.Add(t2);
             }
@@ -837,14 +837,15 @@ namespace customer_interfaces {
         }
 
         private void CmdFGLTT_Click(object sender, EventArgs e) {
-            // Convert.ToInt32 throws FormatException when number_of_tickets holds non-numeric
-            // text.
-            int ticket_count = Convert.ToInt32(number_of_tickets.Text);
+            // A count that is empty or not a number sends no ticket.
+            int ticket_count;
+            int.TryParse(number_of_tickets.Text, out ticket_count);
             standard(ticket_count);
         }
 
         private void CmdPCLTT_Click(object sender, EventArgs e) {
-            int ticket_count = Convert.ToInt32(number_of_tickets.Text);
+            int ticket_count;
+            int.TryParse(number_of_tickets.Text, out ticket_count);
             download_binary_file("pcl_id.prn", ticket_count);
         }
 
@@ -1010,10 +1011,10 @@ namespace customer_interfaces {
                         if (text == "Cutter Jam") printer_cutter_jam();
                         if (text == "OFFLINE") printer_offline();
 
-                        // A line of 120 characters or more is split in two. The split is at the
+                        // A line of more than 120 characters is split in two. The split is at the
                         // first space at or after 120, else at or after 110, else at 120. The
                         // second part is not split again. The last 12 rows are then kept in view.
-                        if (text.Length < w) {
+                        if (text.Length <= w) {
                             lstResult.Items.Add(text);
                         } else {
                             string t1;
@@ -1023,7 +1024,7 @@ namespace customer_interfaces {
                             if (index < 0) index = text.IndexOf(" ", w - 10);
                             if (index < 0) index = w;
                             t1 = text.Substring(0, index);
-                            t2 = text.Substring(index + 1);
+                            t2 = text.Substring(text[index] == ' ' ? index + 1 : index);
                             lstResult.Items.Add(t1);
                             lstResult.Items.Add(t2);
                         }
@@ -1259,7 +1260,7 @@ namespace customer_interfaces {
         /// prefix, plus "&lt;ID n&gt;" in front when a logo ID is set. An ESC closes the data, and
         /// the command is sent once. With a non-zero count, the data is closed with "&lt;p&gt;"
         /// (0x3C 0x70 0x3E) and sent that many times. Example: ID "2" and a 4000-byte PCX give the
-        /// 18-byte header "&lt;ID2&gt;" ESC "&lt;pcx&gt;&lt;G4000&gt;" and a 4021-byte buffer.
+        /// 18-byte header "&lt;ID2&gt;" ESC "&lt;pcx&gt;&lt;G4000&gt;" and a 4019-byte buffer.
         /// </summary>
         public void download_graphic_file(string file_name, string file_type, int total_ticket_count) {
             int index;
@@ -1289,8 +1290,8 @@ namespace customer_interfaces {
             outgoing = new byte[send_count];
             outgoing = Encoding.ASCII.GetBytes(message);
             
-            // Three extra bytes are reserved for the longest trailer, "<p>".
-            total_length = file_length + send_count + 3;
+            // Room for the trailer: ESC in memory mode, else "<p>".
+            total_length = file_length + send_count + (total_ticket_count == 0 ? 1 : 3);
             
             byte[] command = new byte[total_length];
             
@@ -1664,6 +1665,7 @@ namespace customer_interfaces {
                                 port_shutdown();
                                 found = "HID Printer with serial number " + serial_num + " was not found.";
                                 printer_not_found();
+                                Current_Port = "";
 							}
 						Display_Text(found);
 						}
@@ -1883,6 +1885,7 @@ namespace customer_interfaces {
 				port_shutdown();
 				Display_Text("Serial port communication failed");
                 printer_not_found();
+                Current_Port = "";
 			}
 		}
 

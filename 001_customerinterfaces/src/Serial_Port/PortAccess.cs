@@ -31,14 +31,14 @@ namespace Serial_Port
       bool found;
       string instring;
 
-      Quavelor_Serial = new SerialPort();
-
       found = false;
       instring = "";
 
       //if port is open close it
-      if (Quavelor_Serial.IsOpen)
+      if (Quavelor_Serial != null && Quavelor_Serial.IsOpen)
         Quavelor_Serial.Close();
+
+      Quavelor_Serial = new SerialPort();
 
       // Stop bits stay at one for every attempt. Only baud, parity and data bits change from case
       // to case.

@@ -877,6 +877,8 @@ namespace customer_interfaces
             FrmSerial.Enabled = false;
             FrmUSB.Enabled = false;
             FrmEth.Enabled = false;
+            Enable_General(false);
+            FrmStatus.Enabled = false;
             // Txtinterface is set before the switch because Open_Serial_Port reads the COM name
             // from it.
             Txtinterface.Text = LstInterface.Text;
@@ -969,7 +971,7 @@ namespace customer_interfaces
                     FrmStatus.Enabled = false;
                 }
                 // HID enables the general groups only when the scan found at least one printer.
-                // With none found, they stay as they were.
+                // With none found, they stay disabled.
                 if (Current_Port == "HID" && found > 0)
                 {
                     Enable_General(true);

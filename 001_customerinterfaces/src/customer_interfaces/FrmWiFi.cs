@@ -516,14 +516,15 @@ namespace customer_interfaces
 
             hex_key = "";
             // Only WPA or WPA2 with key1 filled sends a key here. Each pair of hex digits becomes
-            // one char, so "A1B2" goes out as "<wpk2>" followed by the bytes 0xA1 and 0xB2.
+            // one char, so "A1B2" goes out as "<wpk2>" followed by the bytes 0xA1 and 0xB2. An odd
+            // last digit has no pair and is not sent.
             if (key_type == 2 || key_type == 3)
             {
                 if (key1.TextLength > 0)
                 {
                     key = key1.Text;
                     i = 0;
-                    while (i < key.Length)
+                    while (i < key.Length - 1)
                     {
                         hex_pair = key.Substring(i, 2);	
                         x = Convert.ToInt32(hex_pair, 16);	        //It is important to include "16" as second parm, otherwise it will default to 10 for base
@@ -791,8 +792,8 @@ namespace customer_interfaces
         }
 
         /// <summary>
-        /// Only the last character is checked, which relies on the text growing one keystroke at a
-        /// time. Trimming it back raises this handler again with the shorter, already checked text.
+        /// The first invalid character, else the last one, is checked, so pasted text and edits
+        /// mid-field are checked too. Removing it raises this handler again with the shorter text.
         /// Too long a field is cleared whole instead.
         /// </summary>
         private void key1_TextChanged(object sender, EventArgs e)
@@ -800,7 +801,7 @@ namespace customer_interfaces
             bool valid_char;
             string key_str;
             char key_chr;
-            int length;
+            int length, pos;
 
             key_str = key1.Text;					//Read field
             length = key_str.Length;				//See how long it is
@@ -812,13 +813,16 @@ namespace customer_interfaces
             }
             else if (length > 0)
             {
-                key_chr = key_str[length-1];	//Read last char from field
+                pos = 0;
+                while (pos < length - 1 && validate_char(key_str[pos]))
+                    pos++;
+                key_chr = key_str[pos];	//Read first invalid char, else the last
                 valid_char = validate_char(key_chr);	//Pass it to function to see if it is valid (0-F)
                 if (!valid_char)
                 {
                     if (length > 0)
                         m_parent.Display_Text("Invalid Hex character entered " + key_chr + ".  Hex character must be 0 to 9, or A to F");
-                    key1.Text = key_str.Substring(0, length - 1);
+                    key1.Text = key_str.Remove(pos, 1);
                 }
             }		
         }
@@ -828,7 +832,7 @@ namespace customer_interfaces
             bool valid_char;
             string key_str;
             char key_chr;
-            int length;
+            int length, pos;
 
             key_str = key2.Text;
             length = key_str.Length;
@@ -840,13 +844,16 @@ namespace customer_interfaces
             }
             else if (length > 0)
             {
-                key_chr = key_str[length-1];
+                pos = 0;
+                while (pos < length - 1 && validate_char(key_str[pos]))
+                    pos++;
+                key_chr = key_str[pos];
                 valid_char = validate_char(key_chr);
                 if (!valid_char)
                 {
                     if (length > 0)
                         m_parent.Display_Text("Invalid Hex character entered " + key_chr + ".  Hex character must be 0 to 9, or A to F");
-                    key2.Text = key_str.Substring(0, length - 1);
+                    key2.Text = key_str.Remove(pos, 1);
                 }
             }
         }
@@ -856,7 +863,7 @@ namespace customer_interfaces
             bool valid_char;
             string key_str;
             char key_chr;
-            int length;
+            int length, pos;
 
             key_str = key3.Text;
             length = key_str.Length;
@@ -868,13 +875,16 @@ namespace customer_interfaces
             }
             else if (length > 0)
             {
-                key_chr = key_str[length-1];
+                pos = 0;
+                while (pos < length - 1 && validate_char(key_str[pos]))
+                    pos++;
+                key_chr = key_str[pos];
                 valid_char = validate_char(key_chr);
                 if (!valid_char)
                 {
                     if (length > 0)
                         m_parent.Display_Text("Invalid Hex character entered " + key_chr + ".  Hex character must be 0 to 9, or A to F");
-                    key3.Text = key_str.Substring(0, length - 1);
+                    key3.Text = key_str.Remove(pos, 1);
                 }
             }
         }
@@ -884,7 +894,7 @@ namespace customer_interfaces
             bool valid_char;
             string key_str;
             char key_chr;
-            int length;
+            int length, pos;
 
             key_str = key4.Text;
             length = key_str.Length;
@@ -896,20 +906,23 @@ namespace customer_interfaces
             }
             else if (length > 0)
             {
-                key_chr = key_str[length - 1];
+                pos = 0;
+                while (pos < length - 1 && validate_char(key_str[pos]))
+                    pos++;
+                key_chr = key_str[pos];
                 valid_char = validate_char(key_chr);
                 if (!valid_char)
                 {
                     if (length > 0)
                         m_parent.Display_Text("Invalid Hex character entered " + key_chr + ".  Hex character must be 0 to 9, or A to F");
-                    key4.Text = key_str.Substring(0, length - 1);
+                    key4.Text = key_str.Remove(pos, 1);
                 }
             }
         }
 
         /// <summary>
-        /// The mode command is sent for every mode. SSID, key type and security commands follow
-        /// only for an enabled mode, between &lt;bce&gt; and &lt;bcd&gt;.
+        /// The mode command is sent for every mode, between &lt;bce&gt; and &lt;bcd&gt;. SSID, key
+        /// type and security commands follow it only for an enabled mode.
         /// </summary>
         private void CmdOk_Click(object sender, EventArgs e)
         {
@@ -944,9 +957,9 @@ namespace customer_interfaces
                     send_wpp();	//This function will send the Pass Phrase Key
                     send_wkd();	//This function will send the Key
                 }
-
-                frm1.Transmit("<bcd>");
             }
+
+            frm1.Transmit("<bcd>");
         }
 
     }

@@ -76,7 +76,7 @@ namespace customer_interfaces
         {
             char SOA = '\x1C';
             int i;
-            string tmps;
+            string tmps, header;
             string font1, utility, barcode1, barcode_script_dense1;
             font1 = "<RC52,862>PLACE LETTERS ANYWHERE<RC80,1170><F6><RR>VOID<RC15,1100><F3>TEST TICKET ONLY<RC8,1010><X2><NXL10>*GHOST 123*<RR><RC78,915>  CODE 39";
             utility = "<RU><RC320,740><BS17,30>TICKET & LABEL PRINTER<NR><F3><RC0,300>EXCELLENT PRINT QUALITY<NR><RC30,300> Print any bar code<RC70,300><X2><OL6>^CODE 128^<RC90,250><RR>CODE 128<RC96,340><X3><NXP10>*MONKEY*";
@@ -87,11 +87,9 @@ namespace customer_interfaces
             FrmQuavelor FD1Frm = new FrmQuavelor();
             for (i = 1; i <= total_ticket_count; i++)
             {
-                // tmps is never reset, so each pass appends another SOA and number to the shared
-                // header. Ticket i therefore carries the numbers 1 through i, each after its own
-                // SOA.
-                tmps = tmps + SOA + "<RL><F6><RC100,40>" + i;
-                FD1Frm.Transmit(tmps + font1 + utility + barcode1 + barcode_script_dense1);
+                // Each ticket gets the shared header with its own SOA and number only.
+                header = tmps + SOA + "<RL><F6><RC100,40>" + i;
+                FD1Frm.Transmit(header + font1 + utility + barcode1 + barcode_script_dense1);
                 System.Threading.Thread.Sleep(100);
             }
         }
@@ -351,11 +349,10 @@ namespace customer_interfaces
 
         dl_len = System.Text.Encoding.ASCII.GetBytes(dl_descriptor);
 
-        // Three bytes are reserved past the descriptor and file data for the longest trailer,
-        // "<p>". For a 1000-byte bmp with a nonzero count, the descriptor "<bmp><G1000>" is 12
-        // chars, so the buffer is 1015 bytes. With a count of 0, the ESC prefix makes it 13 and
-        // 1016.
-        out_index = file_len + descriptor_len + 3;
+        // Room past the descriptor and file data for the trailer, "<p>" or ESC. For a 1000-byte
+        // bmp with a nonzero count, the descriptor "<bmp><G1000>" is 12 chars, so the buffer is
+        // 1015 bytes. With a count of 0, the ESC prefix makes it 13 and the ESC trailer 1014.
+        out_index = file_len + descriptor_len + (total_ticket_count == 0 ? 1 : 3);
 
         byte[] out_data = new byte[out_index];
 
@@ -367,8 +364,6 @@ namespace customer_interfaces
 
     //If only one image is going to stored in the selected memory, then update mode will be used
     if ( total_ticket_count == 0 ) {
-            // Only the first of the three reserved bytes is written here, so the last two go out
-            // as zero.
             out_data[i++] = 0x1b; //set S to end update mode
             // Update mode always sends exactly once, whatever the caller asked for.
             total_ticket_count = 1;          //take precaution, memory may be full for update mode
@@ -410,10 +405,9 @@ namespace customer_interfaces
             for( int i = 0; i < codefont_len; i++)
                 {
                 download_len += f[i];
-                // This keeps a 16-bit-style running sum of the file bytes. The test is > rather
-                // than >=, so the result ranges over 0..65536. Example: 65500 plus a byte of 200
-                // gives 65700, which becomes 164.
-                if (download_len > 65536) download_len -= 65536;
+                // This keeps a 16-bit running sum of the file bytes, 0..65535. Example: 65500
+                // plus a byte of 200 gives 65700, which becomes 164.
+                if (download_len >= 65536) download_len -= 65536;
                 }
 
             string ck_dl_len = "<ck" + download_len + ">";

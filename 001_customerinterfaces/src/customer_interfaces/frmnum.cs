@@ -135,18 +135,16 @@ namespace customer_interfaces
       
       line2 = "";
       line1 = "";
-      // Only the first field is checked for emptiness. When it is empty, the message is shown and
-      // the dialog stays open.
-      if (TxtNum1.TextLength > 0)
+      // The first field must hold a whole number within int range. When it does not, the message
+      // is shown and the dialog stays open.
+      if (int.TryParse(TxtNum1.Text, out num1))
       {
-        // Text that is not a whole number within int range makes Convert.ToInt32 throw here. The
-        // same applies to TxtNum2 under 19.
-        num1 = System.Convert.ToInt32(TxtNum1.Text);
 
         switch (FrmQuavelor.choice_index)
         {
             case 3:
-                m_parent.Transmitb(new byte[] { System.Convert.ToByte(num1) });
+                if ((num1 >= 0) && (num1 <= 255))
+                    m_parent.Transmitb(new byte[] { System.Convert.ToByte(num1) });
                 break;
             case 10:
                 Support.enable_expansion_flash(num1, TxtNum2.Text);
@@ -183,10 +181,10 @@ namespace customer_interfaces
 
           break;
         case 19:
-          int num2 = System.Convert.ToInt32(TxtNum2.Text);
+          int num2;
            if (TxtNum3.Text == "badpassword")
           {
-            if ((num1 >= 0) && (num2 <= 999999))
+            if (int.TryParse(TxtNum2.Text, out num2) && (num1 >= 0) && (num2 >= 0) && (num2 <= 999999))
             {
               line1 = "Sent serial number change command to printer.";
               Support.reset_serial_number(num1, num2);

@@ -43,6 +43,7 @@ namespace EthernetPort
             byte[] buffer = System.Text.Encoding.ASCII.GetBytes(data);
             int timeout = 120;
             PingReply reply = pingReq.Send(serverName, timeout, buffer, pingOpts);
+            pingReq.Dispose();
             return reply;
         }
 
@@ -78,8 +79,10 @@ namespace EthernetPort
             bool flag;
             try
             {
-                // Called while the reader runs, readData stops it before the stream closes.
-                quavelor_ip.readData();
+                // Called while the reader runs, readData stops it before the stream closes. A
+                // reader that has already ended is not started again.
+                if (quavelor_ip.dataReadingThread.IsAlive)
+                    quavelor_ip.readData();
                 s.Close();
                 client.Close();
                 flag = true;
@@ -138,12 +141,14 @@ namespace EthernetPort
         public static string receive_ip()
         {
             string str = "";
-            char[] buffer = new char[client.Available];
+            char[] buffer;
             while (client.Available > 0)
             {
                 try
                 {
-                    int num = sr.Read(buffer, 0, client.Available);
+                    // Sized for what is pending now, as more can arrive while this runs.
+                    buffer = new char[client.Available];
+                    int num = sr.Read(buffer, 0, buffer.Length);
                     for (int i = 0; i < num; i++)
                     {
                         str = str + buffer[i];

@@ -42,11 +42,11 @@ namespace Serial_Port
             string incoming;
             found = false;
             incoming = "";
-            Quavelor_Serial = new SerialPort();
-            if (Quavelor_Serial.IsOpen)
+            if (Quavelor_Serial != null && Quavelor_Serial.IsOpen)
             {
                 Quavelor_Serial.Close();
             }
+            Quavelor_Serial = new SerialPort();
             stopbits = StopBits.One;
             for (index = 1; index <= parm_count; index++)
             {
@@ -258,13 +258,13 @@ namespace Serial_Port
 
             if (Quavelor_Serial.CtsHolding)
             {
-                quavelor_com.m_parent.set_cd(Color.LawnGreen);
+                quavelor_com.m_parent.set_cd(Quavelor_Serial.CDHolding ? Color.LawnGreen : Color.Red);
                 quavelor_com.m_parent.set_cts(Color.LawnGreen);
             }
             else
             {
                 quavelor_com.m_parent.set_cts(Color.Red);
-                quavelor_com.m_parent.set_cd(Color.Red);
+                quavelor_com.m_parent.set_cd(Quavelor_Serial.CDHolding ? Color.LawnGreen : Color.Red);
             }
 
             if (Quavelor_Serial.DsrHolding)

@@ -99,7 +99,7 @@ namespace customer_interfaces
         }
 
         /// <summary>
-        /// Only the last character is checked, so each keystroke is judged as it is typed. Setting
+        /// The first invalid character, else the last one, is checked, wherever it was typed. Setting
         /// Text here raises this handler again; each pass shortens the text, so it ends. Example:
         /// "4a" becomes "4".
         /// </summary>
@@ -109,6 +109,7 @@ namespace customer_interfaces
             string all_chars;
             char digit;
             string new_chars;
+            int pos;
 
             all_chars = ID_Num.Text;
             int num_chars = all_chars.Length;
@@ -124,7 +125,10 @@ namespace customer_interfaces
 
             if (num_chars > 0)
             {
-                new_chars = all_chars.Substring(num_chars - 1, 1);
+                pos = 0;
+                while (pos < num_chars - 1 && validate_digit(all_chars[pos]))
+                    pos++;
+                new_chars = all_chars.Substring(pos, 1);
 
                 digit = new_chars[0];
 
@@ -135,7 +139,8 @@ namespace customer_interfaces
                 {
                     m_parent.Display_Text("Invalid digit entered " + digit + ".  Each character must be 0 to 9. Valid Range 1 to 99.");
                     MessageBox.Show("Invalid digit entered " + digit + ".  Each character must be 0 to 9. Valid Range 1 to 99.");
-                    ID_Num.Text = all_chars.Substring(0, (num_chars - 1));
+                    ID_Num.Text = all_chars.Remove(pos, 1);
+                    ID_Num.SelectionStart = ID_Num.Text.Length;
 
                 }
             }

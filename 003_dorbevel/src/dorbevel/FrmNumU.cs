@@ -144,34 +144,31 @@ namespace customer_interfaces
             byte[] b = new byte[1];
 
 
-            if (TxtNum1.TextLength > 0)
+            // Text in the first field that isn't a 32-bit integer is treated as empty.
+            if (int.TryParse(TxtNum1.Text, out number))
             {
-                // This runs before the switch for every choice, so text that isn't a 32-bit
-                // integer throws here. number itself is not used afterwards.
-                number = Convert.ToInt32(TxtNum1.Text);
 
                 switch (FrmQuavelor.choice_index)
                 {
                     case 3:  //Send ASCII
-                        // Sends one byte from 0 to 255; for example "65" sends 0x41, and larger
-                        // values throw OverflowException. The dialog stays open, so more values
-                        // can be sent.
-                        b[0] = Convert.ToByte(TxtNum1.Text);
-                        m_parent.Transmitb(b);
+                        // Sends one byte from 0 to 255; for example "65" sends 0x41, and other
+                        // values send nothing. The dialog stays open, so more values can be sent.
+                        if (byte.TryParse(TxtNum1.Text, out b[0]))
+                            m_parent.Transmitb(b);
                         break;
 
                     case 13: //USB R/W Timeout - milliseconds
 
-                        // An empty field leaves that timeout unchanged. TxtNum1 can't be empty
-                        // here because of the outer check, but TxtNum2 can.
+                        // An empty field, or one that isn't a number, leaves that timeout unchanged.
+                        // TxtNum1 can't be either here because of the outer check, but TxtNum2 can.
                         if (TxtNum1.Text != "")
                         {
                             FrmQuavelor.write_timeout = Convert.ToInt32(TxtNum1.Text);
                         }
 
-                        if (TxtNum2.Text != "")
+                        if (int.TryParse(TxtNum2.Text, out number))
                         {
-                            FrmQuavelor.read_timeout = Convert.ToInt32(TxtNum2.Text);
+                            FrmQuavelor.read_timeout = number;
                         }
 
                         this.Close();
@@ -213,7 +210,8 @@ namespace customer_interfaces
             }
             else
             {
-                // With the first field empty, nothing is sent or saved and the dialog stays open.
+                // With the first field empty or not a number, nothing is sent or saved and the
+                // dialog stays open.
                 disp = "No serial number entered, aborting current function.";
                 m_parent.Display_Text(disp);
             }

@@ -186,8 +186,8 @@ namespace customer_interfaces
                     textline = key1.Text;
                     send_num = 0;
                     // The body takes two digits and advances i once more, so "A1B2" gives bytes
-                    // 0xA1, 0xB2 and the header "<wpk2>".
-                    for (i=0;i<textline.Length;i++)
+                    // 0xA1, 0xB2 and the header "<wpk2>". An odd last digit is not sent.
+                    for (i=0;i<textline.Length-1;i++)
                     {                                                              
                         String strHEX = textline.Substring(i, 2);                                 
                         i++;
@@ -242,7 +242,7 @@ namespace customer_interfaces
             if (send.Length > 0)
             {
                 byte[] outBuff = new byte[send.Length];
-                outBuff = System.Text.Encoding.ASCII.GetBytes(send);
+                outBuff = System.Text.Encoding.GetEncoding(28591).GetBytes(send);
                 m_parent.Transmitb(outBuff);
             }
         }
@@ -419,14 +419,15 @@ namespace customer_interfaces
         }
 
         /// <summary>
-        /// Only the last character is tested. Removing an invalid one re-enters the handler, which
-        /// then tests the new last character. Text longer than max_key_length clears the whole box.
+        /// The first invalid character, else the last one, is tested, so pasted text is tested too.
+        /// Removing an invalid one re-enters the handler, which then tests the shorter text. Text
+        /// longer than max_key_length clears the whole box.
         /// </summary>
         private void key1_TextChanged(object sender, EventArgs e)
         {
             bool flag;
             char character;
-            int textstring_len;
+            int textstring_len, pos;
             string input, temp;
 
             input = key1.Text;
@@ -439,7 +440,10 @@ namespace customer_interfaces
                 return;
             }
             if (textstring_len == 0) return;
-            temp = input.Substring((textstring_len - 1), 1);
+            pos = 0;
+            while (pos < textstring_len - 1 && this.validate_char(input[pos]))
+                pos++;
+            temp = input.Substring(pos, 1);
             character = temp[0];
             flag = this.validate_char(character);
             if (flag == false)
@@ -448,7 +452,7 @@ namespace customer_interfaces
                 {
                     m_parent.Display_Text("Invalid Hex character entered " + character + ".  Hex character must be 0 to 9, or A to F");
                 }
-                key1.Text = input.Substring(0, textstring_len-1);
+                key1.Text = input.Remove(pos, 1);
             }
         }
 
@@ -459,7 +463,7 @@ namespace customer_interfaces
         {
             bool flag;
             char character;
-            int textstring_len;
+            int textstring_len, pos;
             string input, temp;
 
             input = key2.Text;
@@ -472,7 +476,10 @@ namespace customer_interfaces
                 return;
             }
             if (textstring_len == 0) return;
-            temp = input.Substring((textstring_len - 1), 1);
+            pos = 0;
+            while (pos < textstring_len - 1 && this.validate_char(input[pos]))
+                pos++;
+            temp = input.Substring(pos, 1);
             character = temp[0];
             flag = this.validate_char(character);
             if (flag == false)
@@ -481,7 +488,7 @@ namespace customer_interfaces
                 {
                     m_parent.Display_Text("Invalid Hex character entered " + character + ".  Hex character must be 0 to 9, or A to F");
                 }
-                key2.Text = input.Substring(0, textstring_len-1);
+                key2.Text = input.Remove(pos, 1);
             }
         }
 
@@ -492,7 +499,7 @@ namespace customer_interfaces
         {
             bool flag;
             char character;
-            int textstring_len;
+            int textstring_len, pos;
             string input, temp;
             input = key3.Text;
 
@@ -504,7 +511,10 @@ namespace customer_interfaces
                 return;
             }
             if (textstring_len == 0) return;
-            temp = input.Substring((textstring_len - 1), 1);
+            pos = 0;
+            while (pos < textstring_len - 1 && this.validate_char(input[pos]))
+                pos++;
+            temp = input.Substring(pos, 1);
             character = temp[0];
             flag = this.validate_char(character);
             if (flag == false)
@@ -513,7 +523,7 @@ namespace customer_interfaces
                 {
                     m_parent.Display_Text("Invalid Hex character entered " + character + ".  Hex character must be 0 to 9, or A to F");
                 }
-                key3.Text = input.Substring(0, textstring_len-1);
+                key3.Text = input.Remove(pos, 1);
             }
         }
 
@@ -524,7 +534,7 @@ namespace customer_interfaces
         {
             bool flag;
             char character;
-            int textstring_len;
+            int textstring_len, pos;
             string input, temp;
             input = key4.Text;
 
@@ -536,7 +546,10 @@ namespace customer_interfaces
                 return;
             }
             if (textstring_len == 0) return;
-            temp = input.Substring((textstring_len - 1), 1);
+            pos = 0;
+            while (pos < textstring_len - 1 && this.validate_char(input[pos]))
+                pos++;
+            temp = input.Substring(pos, 1);
             character = temp[0];
             flag = this.validate_char(character);
             if (flag == false)
@@ -545,7 +558,7 @@ namespace customer_interfaces
                 {
                     m_parent.Display_Text("Invalid Hex character entered " + character + ".  Hex character must be 0 to 9, or A to F");
                 }
-                key4.Text = input.Substring(0, textstring_len-1);
+                key4.Text = input.Remove(pos, 1);
             }
         }
 

@@ -338,6 +338,7 @@ namespace USBHID
                                     FrmQuavelor.Printer_Table[x].ProductID = myUSB.myHIDD_ATTRIBUTES.ProductID;
                                     x++;
                                     myUSB.CT_CloseHandle(myUSB.HidHandle);
+                                    myUSB.HidHandle = -1;
                                 }
                                 else if (serialN == sn_flag)
                                 {
@@ -363,6 +364,7 @@ namespace USBHID
                                 else
                                 {
                                     myUSB.CT_CloseHandle(myUSB.HidHandle);
+                                    myUSB.HidHandle = -1;
 
                                      x = -1;
                                 }
@@ -457,7 +459,8 @@ namespace USBHID
                 searchResult = myUSB.CT_SetupDiGetDeviceInterfaceDetailx(ref readLength, requiredLength);
 
                 String myData = vendorID;
-                if (myUSB.DevicePathName.IndexOf(myData) > 0)
+                // The pass that ends the list finds no device, whatever path is left over.
+                if (result != 0 && myUSB.DevicePathName.IndexOf(myData) > 0)
                 {
                     deviceCount++;
                 }
@@ -502,9 +505,11 @@ namespace USBHID
 			            }
 
                         OutputReport report = new OutputReport();
-                        // success reflects only the last report written. An empty array writes
+                        // A report that fails ends the write with false. An empty array writes
                         // nothing and returns false.
                         success = report.Write(bOutBuffer, myUSB.HidWriteHandle);
+                        if (!success)
+                            break;
 		            }
 				}
 				catch (System.AccessViolationException )
@@ -652,10 +657,12 @@ namespace USBHID
             if (myUSB.HidWriteHandle != -1)
             {
                 Boolean success = USBQuavelor.CloseHandle(myUSB.HidWriteHandle);
+                myUSB.HidWriteHandle = -1;
             }
             if (myUSB.HidReadHandle != -1)
             {
                 Boolean success = USBQuavelor.CloseHandle(myUSB.HidReadHandle);
+                myUSB.HidReadHandle = -1;
             }
             if (dataReadingThread.IsAlive)
             {
@@ -741,7 +748,7 @@ namespace USBHID
 
                 searchResult = myUSB.CT_SetupDiGetDeviceInterfaceDetailx(ref readLength, requiredLength);
                 String myData = vendorID;
-                if (myUSB.DevicePathName.IndexOf(myData) > 0)
+                if (result != 0 && myUSB.DevicePathName.IndexOf(myData) > 0)
                 {
                     deviceList.Add(myUSB.DevicePathName);
                     count++;

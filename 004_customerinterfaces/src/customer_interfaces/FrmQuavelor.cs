@@ -208,9 +208,9 @@ namespace customer_interfaces
         }
 
         /// <summary>
-        /// Adds one message to lstResult and scrolls to the end. A line of 140 characters or more
+        /// Adds one message to lstResult and scrolls to the end. A line of more than 140 characters
         /// is split once at a space: first one at or after index 140, else one at or after 130,
-        /// else a hard cut at 140. The character at the cut is dropped. Example: 200 characters
+        /// else a hard cut at 140. A space at the cut is dropped. Example: 200 characters
         /// with spaces at 135 and 150 give lines of 150 and 49 characters. The second part is not
         /// split again, whatever its length.
         /// </summary>
@@ -223,7 +223,7 @@ namespace customer_interfaces
             string part_one, part_two;
             int break_point = 140; // max char per line 
             int pos;
-            if (len < break_point)
+            if (len <= break_point)
             {
                 lstResult.Items.Add(s);
             }
@@ -245,7 +245,7 @@ namespace customer_interfaces
                 }
 
                 part_one = s.Substring(0, pos);
-                part_two = s.Substring(pos + 1);
+                part_two = s.Substring(s[pos] == ' ' ? pos + 1 : pos);
                 lstResult.Items.Add(part_one);
                 lstResult.Items.Add(part_two);
             }
@@ -848,7 +848,7 @@ namespace customer_interfaces
 
         /// <summary>
         /// Serial_Port.PortAccess's lamp numbers: an even number turns a lamp green and the odd
-        /// one after it red, in pairs for CD, CTS (with CD), DSR, DTR, RTS, TD and RD.
+        /// one after it red, in pairs for CD, CTS, DSR, DTR, RTS, TD and RD.
         /// </summary>
         public void DisplayLight(int indicator)
         {
@@ -856,7 +856,7 @@ namespace customer_interfaces
             switch (indicator / 2)
             {
                 case 0: set_cd(col); break;
-                case 1: set_cts(col); set_cd(col); break;
+                case 1: set_cts(col); break;
                 case 2: set_dsr(col); break;
                 case 3: set_dtr(col); break;
                 case 4: set_rts(col); break;
@@ -1030,6 +1030,7 @@ namespace customer_interfaces
             bool timeout = false;
             int count = 0;
             int check_limit = 20;
+            status_found = false;           // Only status that arrives for this wait counts
             do
             {
                 Receive();
@@ -1136,7 +1137,7 @@ namespace customer_interfaces
                         string part_one, part_two;
                         int break_point = 140;  // Max characters per line
                         int pos;
-                        if (len < break_point)
+                        if (len <= break_point)
                         {
                             lstResult.Items.Add(text);
                         }
@@ -1158,7 +1159,7 @@ namespace customer_interfaces
                             }
 
                             part_one = text.Substring(0, pos);
-                            part_two = text.Substring(pos + 1);
+                            part_two = text.Substring(text[pos] == ' ' ? pos + 1 : pos);
                             lstResult.Items.Add(part_one);
                             lstResult.Items.Add(part_two);
                         }
@@ -1646,11 +1647,10 @@ namespace customer_interfaces
             clength = cstart.Length;
             byte[] cstart_byte = new byte[clength];
             cstart_byte = System.Text.Encoding.ASCII.GetBytes(cstart);
-            // Room for header, data and a three-byte trailer. Example: a 1000-byte file with count
-            // 1 gives the 12-character header "<pcx><G1000>" and 12 + 1000 + 3 = 1015 bytes. With
-            // count 0 the header is 13 characters and the buffer is 1016 bytes; after the single
-            // ESC trailer the last two bytes stay 0 and are sent with the rest.
-            ccount = len + clength + 3;
+            // Room for header, data and the trailer. Example: a 1000-byte file with count 1 gives
+            // the 12-character header "<pcx><G1000>" and 12 + 1000 + 3 = 1015 bytes. With count 0
+            // the header is 13 characters and the single ESC trailer makes the buffer 1014 bytes.
+            ccount = len + clength + (total_ticket_count == 0 ? 1 : 3);
             byte[] outgoing = new byte[ccount];
 
 
@@ -1817,6 +1817,7 @@ namespace customer_interfaces
             FrmSerial.Enabled = false;
             FrmUSB.Enabled = false;
             FrmEth.Enabled = false;
+            Enable_General(false);
 
             // Establish new port parameter settings for LPT1, Serial or USB/HID
             // based on the selected drop down box selection via the LstInterface  
@@ -2037,7 +2038,7 @@ namespace customer_interfaces
                     FrmStatus.Enabled = false;
                 }
                 // With HID selected and no printer found, none of these branches run and the
-                // enabled state of the groups is left as it was.
+                // groups stay disabled.
                 if (Current_Port == "HID" && devices > 0)
                 {
                     Enable_General(true);
@@ -2051,7 +2052,7 @@ namespace customer_interfaces
                 }
                 // The serial PortAccess instance is created last, after Open_Serial_Port has set
                 // up the port.
-                if (Current_Port == "SER") //It is serial port
+                if (Current_Port == "SER" && Serial_Port.PortAccess.Quavelor_Serial.IsOpen) //It is serial port
                 {
                     Enable_General(true);
                     Enable_Serial(true);
