@@ -99,9 +99,9 @@ namespace customer_interfaces
         }
 
         /// <summary>
-        /// The first invalid character, else the last one, is checked, wherever it was typed. Setting
-        /// Text here raises this handler again; each pass shortens the text, so it ends. Example:
-        /// "4a" becomes "4".
+        /// The first invalid character, else the last one, is checked, wherever it was typed.
+        /// Setting Text here raises this handler again; each pass shortens the text, so it ends.
+        /// Example: "4a" becomes "4".
         /// </summary>
         private void ID_Num_TextChanged(object sender, EventArgs e)
         {
