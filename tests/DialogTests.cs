@@ -104,7 +104,17 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
             Ui.Get<ComboBox>(wifi, "wireless_mode").SelectedIndex = 0;
             Ui.Click(wifi, "CmdOk");
         }));
-        Assert.EndsWith("<wpk2>\x41\xA1<bcd>\n", Sent(() =>
+        Assert.EndsWith("<wpk2>\x41\xA1<bcd>\n", Wpa_key("41A1", "41A1"));
+        Assert.EndsWith("<wpk1>\x41<bcd>\n", Wpa_key("4G1A", "41A"));
+    }
+
+    /// <summary>
+    /// Setup WiFi with DHCP and WPA, key typed into key1 and shown there as shown; returns what
+    /// OK sent.
+    /// </summary>
+    string Wpa_key(string key, string shown)
+    {
+        return Sent(() =>
         {
             Ui.Click(form, "CmdWifi");
             var wifi = Ui.Dialog<p1::customer_interfaces.FrmWiFi>();
@@ -112,21 +122,10 @@ public class DialogTests : IClassFixture<PrinterStandIn>, IDisposable
             Ui.Get<TextBox>(wifi, "ssid").Text = "QuavNet-7";
             Ui.Choose(wifi, "security", "WPA");
             Ui.Get<TextBox>(wifi, "pass_phrase").Text = "secret-pass-99";
-            Ui.Get<TextBox>(wifi, "key1").Text = "41A1";
+            Ui.Get<TextBox>(wifi, "key1").Text = key;
+            Assert.Equal(shown, Ui.Get<TextBox>(wifi, "key1").Text);
             Ui.Click(wifi, "CmdOk");
-        }));
-        Assert.EndsWith("<wpk1>\x41<bcd>\n", Sent(() =>
-        {
-            Ui.Click(form, "CmdWifi");
-            var wifi = Ui.Dialog<p1::customer_interfaces.FrmWiFi>();
-            Ui.Choose(wifi, "wireless_mode", "Enable with DHCP IP");
-            Ui.Get<TextBox>(wifi, "ssid").Text = "QuavNet-7";
-            Ui.Choose(wifi, "security", "WPA");
-            Ui.Get<TextBox>(wifi, "pass_phrase").Text = "secret-pass-99";
-            Ui.Get<TextBox>(wifi, "key1").Text = "4G1A";
-            Assert.Equal("41A", Ui.Get<TextBox>(wifi, "key1").Text);
-            Ui.Click(wifi, "CmdOk");
-        }));
+        });
     }
 
     [Fact]

@@ -471,6 +471,17 @@ namespace customer_interfaces
                 return false;
         }
 
+        /// <summary>
+        /// The position of the first character that is not hex, else that of the last one.
+        /// </summary>
+        private int check_position(string key_str)
+        {
+            int pos = 0;
+            while (pos < key_str.Length - 1 && validate_char(key_str[pos]))
+                pos++;
+            return pos;
+        }
+
 
         /// <summary>
         /// The length counts characters, so "Shop" is sent as "&lt;wid4&gt;Shop".
@@ -813,9 +824,7 @@ namespace customer_interfaces
             }
             else if (length > 0)
             {
-                pos = 0;
-                while (pos < length - 1 && validate_char(key_str[pos]))
-                    pos++;
+                pos = check_position(key_str);
                 key_chr = key_str[pos];	//Read first invalid char, else the last
                 valid_char = validate_char(key_chr);	//Pass it to function to see if it is valid (0-F)
                 if (!valid_char)
@@ -844,9 +853,7 @@ namespace customer_interfaces
             }
             else if (length > 0)
             {
-                pos = 0;
-                while (pos < length - 1 && validate_char(key_str[pos]))
-                    pos++;
+                pos = check_position(key_str);
                 key_chr = key_str[pos];
                 valid_char = validate_char(key_chr);
                 if (!valid_char)
@@ -875,9 +882,7 @@ namespace customer_interfaces
             }
             else if (length > 0)
             {
-                pos = 0;
-                while (pos < length - 1 && validate_char(key_str[pos]))
-                    pos++;
+                pos = check_position(key_str);
                 key_chr = key_str[pos];
                 valid_char = validate_char(key_chr);
                 if (!valid_char)
@@ -906,9 +911,7 @@ namespace customer_interfaces
             }
             else if (length > 0)
             {
-                pos = 0;
-                while (pos < length - 1 && validate_char(key_str[pos]))
-                    pos++;
+                pos = check_position(key_str);
                 key_chr = key_str[pos];
                 valid_char = validate_char(key_chr);
                 if (!valid_char)

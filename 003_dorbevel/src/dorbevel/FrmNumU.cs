@@ -159,8 +159,9 @@ namespace customer_interfaces
 
                     case 13: //USB R/W Timeout - milliseconds
 
-                        // An empty field, or one that isn't a number, leaves that timeout unchanged.
-                        // TxtNum1 can't be either here because of the outer check, but TxtNum2 can.
+                        // An empty field, or one that isn't a number, leaves that timeout
+                        // unchanged. TxtNum1 can't be either here because of the outer check, but
+                        // TxtNum2 can.
                         if (TxtNum1.Text != "")
                         {
                             FrmQuavelor.write_timeout = Convert.ToInt32(TxtNum1.Text);

@@ -144,6 +144,17 @@ namespace customer_interfaces
             return flag;
         }
 
+        /// <summary>
+        /// The position of the first character that is not hex, else that of the last one.
+        /// </summary>
+        private int check_position(string input)
+        {
+            int pos = 0;
+            while ((pos < input.Length - 1) && this.validate_char(input[pos]))
+                pos++;
+            return pos;
+        }
+
         private void send_wid()
         {
             // The text is prefixed with its length, so SSID "Shop" is sent as "<wid4>Shop".
@@ -440,9 +451,7 @@ namespace customer_interfaces
                 return;
             }
             if (textstring_len == 0) return;
-            pos = 0;
-            while (pos < textstring_len - 1 && this.validate_char(input[pos]))
-                pos++;
+            pos = this.check_position(input);
             temp = input.Substring(pos, 1);
             character = temp[0];
             flag = this.validate_char(character);
@@ -476,9 +485,7 @@ namespace customer_interfaces
                 return;
             }
             if (textstring_len == 0) return;
-            pos = 0;
-            while (pos < textstring_len - 1 && this.validate_char(input[pos]))
-                pos++;
+            pos = this.check_position(input);
             temp = input.Substring(pos, 1);
             character = temp[0];
             flag = this.validate_char(character);
@@ -511,9 +518,7 @@ namespace customer_interfaces
                 return;
             }
             if (textstring_len == 0) return;
-            pos = 0;
-            while (pos < textstring_len - 1 && this.validate_char(input[pos]))
-                pos++;
+            pos = this.check_position(input);
             temp = input.Substring(pos, 1);
             character = temp[0];
             flag = this.validate_char(character);
@@ -546,9 +551,7 @@ namespace customer_interfaces
                 return;
             }
             if (textstring_len == 0) return;
-            pos = 0;
-            while (pos < textstring_len - 1 && this.validate_char(input[pos]))
-                pos++;
+            pos = this.check_position(input);
             temp = input.Substring(pos, 1);
             character = temp[0];
             flag = this.validate_char(character);
