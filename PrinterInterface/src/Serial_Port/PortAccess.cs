@@ -226,9 +226,9 @@ namespace Serial_Port
         if (instring.Length > 0)
         {
           ch = instring[0];
-          // Only a reply whose first character is 0x11 counts. Any other data closes the port and
+          // Only a reply whose first character is XON counts. Any other data closes the port and
           // the next setting is tried.
-          if ((ch.Equals((char)0x11)))
+          if (ch.Equals((char)customer_interfaces.FrmQuavelor.XON))
           {
             found = true;
             // Pushing k past max_baud ends the loop while the port stays open at this setting.

@@ -306,7 +306,6 @@ namespace customer_interfaces
       // str1 holds the command and str2 the wording for the log. An empty str1 means nothing is
       // sent and no message is shown.
       string str1, str2;
-      bool found = false;
 
       str1 = "";
       str2 = "";
@@ -528,10 +527,6 @@ namespace customer_interfaces
           string strA = "Sent " + str2 + " command " + str1 + " to the printer.";
           m_parent.Display_Text(strA);
       
-        }
-        if (found == true)
-        {
-          found = false;
         }
       }
 

@@ -202,12 +202,11 @@ namespace customer_interfaces
         case 25:
           int iFindResult;
           string strSN="";
-          int num3 = System.Convert.ToInt32(TxtNum1.Text);
 
           // This runs before the search, whether or not a match is then found.
           m_parent.USBHID_Dissconnect();
 
-          iFindResult = USBHID.HIDDevice.Find_HIDs(num3);
+          iFindResult = USBHID.HIDDevice.Find_HIDs(num1);
           // A result of 1 counts as found. Any other value passes an empty serial number to
           // Display_SN.
           if (iFindResult == 1)

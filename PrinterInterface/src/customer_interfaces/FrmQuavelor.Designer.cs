@@ -16,10 +16,10 @@ namespace customer_interfaces
         public static QUAVELOR_HID_PRINTER[] Printer_Table = new QUAVELOR_HID_PRINTER[127];
         public const byte XON = 0x11; /* Decimal value for <XON> 17 */
         public static int QUAVELOR_VID = 0x0A43;
-        public static int FGL46_PID = 0x0201;
-        public static int HP46_PID = 0x0202;
-        public static int FGL44_PID = 0x0101;
-        public static int HP44_PID = 0x0102;
+        public const int FGL46_PID = 0x0201;
+        public const int HP46_PID = 0x0202;
+        public const int FGL44_PID = 0x0101;
+        public const int HP44_PID = 0x0102;
         public const int FGL = 1;
         public const int PCL = 0;
         public static string Current_Port;

@@ -103,20 +103,18 @@ namespace customer_interfaces
             Display_Text(found.ToString() + " Quavelor Systems HID printers found");
             for (int index = 0; index < found; index++)
             {
-                // These cases are the same values as FGL44_PID, HP44_PID, FGL46_PID and HP46_PID.
-                // Keep both in step when adding a model.
                 switch (Printer_Table[index].ProductID)
                 {
-                    case 0x0101:
+                    case FGL44_PID:
                         model = " Model FGL44";
                         break;
-                    case 0x0102:
+                    case HP44_PID:
                         model = " Model HP44";
                         break;
-                    case 0x0201:
+                    case FGL46_PID:
                         model = " Model FGL46";
                         break;
-                    case 0x0202:
+                    case HP46_PID:
                         model = " Model HP46";
                         break;
                     default:

@@ -46,7 +46,7 @@ namespace customer_interfaces
 
         private System.ComponentModel.IContainer components = null;
 
-        int def_transmit_key = DISABLED;
+        int def_transmit_key = 0;
 	    int key_type;
 	    int max_key_length;
 	    string wireless_command;
@@ -414,8 +414,8 @@ namespace customer_interfaces
             wep_encryption.Text = "WEP Encryption";
             option1.Checked = true;
             // Set directly because checking option1 raises no CheckedChanged when it is already
-            // checked; DISABLED (0) is the same value option1 gives.
-            def_transmit_key = DISABLED;
+            // checked; 0 is the value option1 gives.
+            def_transmit_key = 0;
         }
 
 
@@ -518,18 +518,16 @@ namespace customer_interfaces
             string key;
             string hex_key;
             string hex_pair;
-            int i = 0;
+            int i;
             int x;
             int j;
-            // str_padding must be taken here while i is still 0, so it holds "0"; i is reused as a
-            // loop counter further down.
-            string str_padding = i.ToString();
+            string str_padding = "0";
 
             hex_key = "";
             // Only WPA or WPA2 with key1 filled sends a key here. Each pair of hex digits becomes
             // one char, so "A1B2" goes out as "<wpk2>" followed by the bytes 0xA1 and 0xB2. An odd
             // last digit has no pair and is not sent.
-            if (key_type == 2 || key_type == 3)
+            if (key_type == WPA || key_type == WPA2)
             {
                 if (key1.TextLength > 0)
                 {
@@ -550,7 +548,7 @@ namespace customer_interfaces
             // always 4 x 13 = 52 whatever the size chosen. Only the <wke> flag tells 64 from 128
             // bits. Example: "0123456789" gets sixteen "0"s appended and is sent as 13 bytes, the
             // last eight zero. An empty key field goes out as 13 zero bytes.
-            if (key_type == 1)
+            if (key_type == WEP)
             {
                 if (max_key_length == 10)
                     hex_key = "<wke0><wpk52>";

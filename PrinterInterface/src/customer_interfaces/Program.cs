@@ -184,9 +184,9 @@ namespace customer_interfaces
 
         public static void config_test(int total_ticket_count)
         {
-            // formnum 1 selects the fgl config file and any other value the hp one. Both names are
-            // relative, so they resolve against the current working directory.
-            if (FrmQuavelor.formnum == 1) download_file("config_fgl.txt", "txt", total_ticket_count);
+            // formnum FGL selects the fgl config file and any other value the hp one. Both names
+            // are relative, so they resolve against the current working directory.
+            if (FrmQuavelor.formnum == FrmQuavelor.FGL) download_file("config_fgl.txt", "txt", total_ticket_count);
             else download_file("config_hp.txt", "txt", total_ticket_count);
         }
 
@@ -316,8 +316,8 @@ namespace customer_interfaces
         }
 
 
-        FrmQuavelor out_data = new FrmQuavelor();
-        out_data.Transmitb(p);
+        FrmQuavelor FD1Frm = new FrmQuavelor();
+        FD1Frm.Transmitb(p);
         System.Threading.Thread.Sleep(10);
 
         }//end of download_ttf_file
