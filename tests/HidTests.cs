@@ -71,9 +71,11 @@ public class HidTests : IClassFixture<PrinterStandIn>
             Ui.Click(form, "button1");
             Assert.Equal(new[] { "True", "False" }, new[] { Ui.Messages(form)[Ui.Messages(form).Length - 2], Ui.Messages(form)[Ui.Messages(form).Length - 1] });
             Ui.Click(form, "button1");
-            Assert.Equal(new[] { "Read Thread State = Running" }, Ui.Answering(() => Ui.Click(form, "button2")));
+            // Contains, not Equal: a reader thread of an earlier test that was aborted inside a
+            // catch can leave its own message box open.
+            Assert.Contains("Read Thread State = Running", Ui.Answering(() => Ui.Click(form, "button2")));
             Ui.Click(form, "button3");
-            Assert.NotEqual(new[] { "Read Thread State = Running" }, Ui.Answering(() => Ui.Click(form, "button2")));
+            Assert.DoesNotContain("Read Thread State = Running", Ui.Answering(() => Ui.Click(form, "button2")));
             Ui.Click(form, "button3");
             Assert.Equal("<S1>", printer.Sent("HID", () => Ui.Click(form, "button4")));
         }
