@@ -61,14 +61,11 @@ namespace customer_interfaces {
         public static int write_timeout = 2000;
         public static int read_timeout = 500;
         public static string path_type_string = "";
-        /// <summary>
-        /// scanner matches these product IDs as literals, so a change here must be made there too.
-        /// </summary>
         public static int QUAVELOR_VID = 0x0A43;
-        public static int FGL46_PID = 0x201;
-        public static int HP46_PID = 0x202;
-        public static int FGL44_PID = 0x101;
-        public static int HP44_PID = 0x102;
+        public const int FGL46_PID = 0x201;
+        public const int HP46_PID = 0x202;
+        public const int FGL44_PID = 0x101;
+        public const int HP44_PID = 0x102;
         public static char BACKSLASH = '\\';
         public static bool driver_flag = false;
 
@@ -239,17 +236,17 @@ namespace customer_interfaces {
         /// </summary>
         public void Display_Text(String s) {
             string t1, t2;
-            int temp = 140;
+            int break_point = 140;
             int index;
 
-            if (s.Length <= temp) {
+            if (s.Length <= break_point) {
                 lstResult.Items.Add(s);
             } else {
-                index = s.IndexOf(" ", temp);
+                index = s.IndexOf(" ", break_point);
                 // When there is no space at or after 140, the search from 130 can only find one
                 // between 130 and 139, so the line breaks before the limit.
-                if (index < 0) index = s.IndexOf(" ", temp - 10);
-                if (index < 0) index = temp;
+                if (index < 0) index = s.IndexOf(" ", break_point - 10);
+                if (index < 0) index = break_point;
                 t1 = s.Substring(0, index);
                 t2 = s.Substring(s[index] == ' ' ? index + 1 : index);
                 lstResult.Items.Add(t1);
@@ -349,38 +346,38 @@ namespace customer_interfaces {
 
         private int scanner() {
             int x;
-            int pid = -1;
-            int type_count;
-            string temp = "";
+            int all_printers = -1;
+            int printer_qty;
+            string model = "";
 
-            type_count = HIDDevice.Find_HIDs(pid);
-            Display_Text(type_count.ToString() + " Quavelor Systems HID printers found");
+            printer_qty = HIDDevice.Find_HIDs(all_printers);
+            Display_Text(printer_qty.ToString() + " Quavelor Systems HID printers found");
 
-            for (x = 0; x < type_count; x++) {
+            for (x = 0; x < printer_qty; x++) {
                 switch (Printer_Table[x].ProductID) {
-                case 0x101:
-                    temp = " Model FGL44";
+                case FGL44_PID:
+                    model = " Model FGL44";
                     break;
 
-                case 0x102:
-                    temp = " Model HP44";
+                case HP44_PID:
+                    model = " Model HP44";
                     break;
 
-                case 0x201:
-                    temp = " Model FGL46";
+                case FGL46_PID:
+                    model = " Model FGL46";
                     break;
 
-                case 0x202:
-                    temp = " Model HP46";
+                case HP46_PID:
+                    model = " Model HP46";
                     break;
 
                 default:
-                    temp = " Model Unknown";
+                    model = " Model Unknown";
                     break;
                 }
-                Display_Text(temp + " with Serial Number " + Printer_Table[x].SerialNumber.ToString());
+                Display_Text(model + " with Serial Number " + Printer_Table[x].SerialNumber.ToString());
             }
-            return type_count;
+            return printer_qty;
         }
 
         private void CmdConnect_Click(System.Object sender, System.EventArgs e) {
@@ -397,7 +394,7 @@ namespace customer_interfaces {
             if (CmdConnect.Text == "Connect") {
                 checking_for_data = true;
 
-                EthernetPort.PortAccess port = new EthernetPort.PortAccess(this);
+                new EthernetPort.PortAccess(this);
                 Display_Text("Attempting to open IP port.");
                 opened = EthernetPort.PortAccess.open_ip(IP_Address.Text);
 
@@ -493,9 +490,8 @@ namespace customer_interfaces {
 		}
 
 		public void Receive() {
-            // new bool() is false. The flag is reset here so that wait_for_status sees only the
-            // result of this read.
-            status_found = new bool();
+            // The flag is reset here so that wait_for_status sees only the result of this read.
+            status_found = false;
 
             switch (this.Current_Port) {
             case "Driver":
@@ -539,7 +535,7 @@ namespace customer_interfaces {
             int y = 0;
             int leng = 0;
             string message = "";
-            string temp = "";
+            string text = "";
             string say_message = "";
 
             incoming_char = incoming.ToCharArray();
@@ -591,7 +587,7 @@ namespace customer_interfaces {
 						if (roll == 0) say_message = "load.wav";else say_message = "out.wav";
                         recovery = true;
                         break;
-                    case 0x11:
+                    case XON:
                         message = "X-On";
                         // X-On plays the thanks sound only after an out-of-tickets, ticket-jam or
                         // cutter-jam code has set recovery. Any other X-On is only displayed.
@@ -641,11 +637,11 @@ namespace customer_interfaces {
                 // Every code in the switch above is below 32, so printable characters never carry
                 // a message. Only control codes show one or play a sound.
                 if (y >= 32 && y < 0x7f) {
-                    temp = temp + incoming_char[x];
+                    text = text + incoming_char[x];
                 } else {
-                    if (temp.Length > 0) {
-                        DisplayText(temp);
-                        temp = "";
+                    if (text.Length > 0) {
+                        DisplayText(text);
+                        text = "";
                     }
                     if (message != "") DisplayText(message);
 
@@ -655,9 +651,9 @@ namespace customer_interfaces {
                     }
                 }
             }
-            if (temp.Length > 0) {
-                DisplayText(temp);
-                temp = "";
+            if (text.Length > 0) {
+                DisplayText(text);
+                text = "";
             }
         }
 
@@ -782,7 +778,7 @@ namespace customer_interfaces {
 		/// The last line, "OFFLINE", is matched in DisplayText and switches the form to offline
 		/// through printer_offline, so keep its text exact.
 		/// </summary>
-		public void spo()
+		public void display_printer_offline()
 		{
 			DisplayText("");
 			DisplayText("Communication Failure - The printer associated with driver " + pd.PrinterSettings.PrinterName + " appears to be offline.");
@@ -993,7 +989,7 @@ namespace customer_interfaces {
         /// Can be called from a non-UI thread. The call is posted with BeginInvoke and returns
         /// before the text appears. The exact strings "Out of Tickets", "X-On", "Ticket Jam",
         /// "Cutter Jam" and "OFFLINE" also drive the Printer State box. Renaming them in
-        /// Establish_Status or spo breaks that indicator.
+        /// Establish_Status or display_printer_offline breaks that indicator.
         /// </summary>
         private void DisplayText(string text) {
             try {
@@ -1047,12 +1043,12 @@ namespace customer_interfaces {
 
         /// <summary>
         /// Sends total_ticket_count tickets, one Transmit each, and only the counter k (starting at
-        /// 1) changes between them. RS is character 28 and goes right after &lt;DA&gt;. A count of
+        /// 1) changes between them. SOA is character 28 and goes right after &lt;DA&gt;. A count of
         /// 0 or less sends nothing.
         /// </summary>
         public void standard(int total_ticket_count) {
             int k;
-            const char RS = (char) 28;
+            const char SOA = (char) 28;
             string message = "";
             string line1;
             string line2;
@@ -1073,7 +1069,7 @@ namespace customer_interfaces {
 			if (total_ticket_count == 1) Display_Text("One Standard FGL Test ticket is now being sent to the printer."); else Display_Text(total_ticket_count.ToString() + " Standard FGL Test tickets are now being sent to the printer.");
 
             for (k = 1; k <= total_ticket_count; k++) {
-                message = "<n><DA>" + RS + "<RL><RC320,20><F12>QUAVELOR <F6><RC100,40>" + k.ToString() + "<NR><RC320,110><RL><F6>";
+                message = "<n><DA>" + SOA + "<RL><RC320,20><F12>QUAVELOR <F6><RC100,40>" + k.ToString() + "<NR><RC320,110><RL><F6>";
                 message = message + "<HW1,1><VA7><RC300,160><F6>";
                 message = message + "<RL><HW1,1><RC370,740><RU>GHOSTWRITER<RC48,880><RR><F2>FRIENDLY GHOST LANGUAGE";
                 Transmit(message + line1 + line2 + line3 + line4);
@@ -1186,9 +1182,9 @@ namespace customer_interfaces {
         }
 
         public void clear_download_space() {
-            byte a = 27;
+            byte ESC = 27;
             byte[] command = new byte[2];
-            command[0] = a;
+            command[0] = ESC;
             command[1] = 0x63;
             Transmitb(command);
             Thread.Sleep(10);
@@ -1323,11 +1319,11 @@ namespace customer_interfaces {
         }
 
         /// <summary>
-        /// formnum 1 picks the FGL configuration file and any other value the HP one. Both are sent
-        /// as raw text copies.
+        /// formnum FGL picks the FGL configuration file and any other value the HP one. Both are
+        /// sent as raw text copies.
         /// </summary>
         public void config_test(int total_ticket_count) {
-            if (formnum == 1) download_file("config_fgl.txt", "txt", total_ticket_count);
+            if (formnum == FGL) download_file("config_fgl.txt", "txt", total_ticket_count);
             else download_file("config_hp.txt", "txt", total_ticket_count);
         }
 
@@ -1575,7 +1571,7 @@ namespace customer_interfaces {
 		public void port_open() {
             int count = 0;
             string found;
-            string serial_num=""; ;
+            string serial_num="";
 
             port_shutdown();
             Current_Port = "";
@@ -1608,9 +1604,9 @@ namespace customer_interfaces {
 				case "Printer Driver": {
 						pd = new PrintDialog();
 						pd.PrinterSettings = new PrinterSettings();
-						// The dialog is kept in the static pd. show_printer_offline and spo read
-						// the printer name from it, so they only work after a driver has been
-						// chosen here.
+						// The dialog is kept in the static pd. show_printer_offline and
+						// display_printer_offline read the printer name from it, so they only work
+						// after a driver has been chosen here.
 						DialogResult result = pd.ShowDialog(this);
 
 						if (result == DialogResult.OK) {
@@ -1621,7 +1617,7 @@ namespace customer_interfaces {
 							label1.Text = "Current Driver";
 							bool ok = RawPrinterHelper.Open_Printer(pd.PrinterSettings.PrinterName);
 							if (ok) {
-								RawPrinterHelper raw = new RawPrinterHelper(this);
+								new RawPrinterHelper(this);
 								Display_Text("Communication has been established with driver " + pd.PrinterSettings.PrinterName);
 								
 							} else {
@@ -1641,7 +1637,7 @@ namespace customer_interfaces {
                         Current_Port = "HID";
                         checking_for_data = true;
 
-                        HIDDevice port = new HIDDevice(this);
+                        new HIDDevice(this);
 
                         count = scanner();
                         // The first printer found is selected by default and checked again by its
@@ -1795,7 +1791,7 @@ namespace customer_interfaces {
 					FrmStatus.Enabled = false;
 					CmdRead.Enabled = false;
 
-					Serial_Port.PortAccess serial = new Serial_Port.PortAccess (this);
+					new Serial_Port.PortAccess(this);
 					Serial_Port.PortAccess.light_init();
 				}
 			}

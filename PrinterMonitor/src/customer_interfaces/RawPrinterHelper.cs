@@ -135,7 +135,7 @@ namespace customer_interfaces
                 if ((FrmQuavelor.Printer_Info_6_dwStatus & FrmQuavelor.PRINTER_STATUS_OFFLINE) != 0)
                 {
                     FrmQuavelor.checking_for_data = false;
-                    m_parent.spo();
+                    m_parent.display_printer_offline();
                     return;
                 }
                 if (data.Length > 0)
