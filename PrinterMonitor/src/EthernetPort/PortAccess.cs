@@ -115,12 +115,6 @@ namespace EthernetPort
         public static bool write_ipb(byte[] command)
         {
             bool flag;
-            int i;
-            char[] buffer = new char[command.Length];
-            for (i = 0; i < command.Length; i++)
-            {
-                buffer[i] = (char)command[i];
-            }
             try
             {
                 // Bytes go out unchanged, with no terminator.

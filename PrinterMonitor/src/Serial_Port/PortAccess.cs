@@ -219,9 +219,9 @@ namespace Serial_Port
                 if (incoming.Length > 0)
                 {
                     first = incoming[0];
-                    // Only the first character is checked, and it must be character code 17. A
-                    // reply with anything else first counts as a miss even if code 17 follows.
-                    if (first.Equals(Convert.ToChar(17)))
+                    // Only the first character is checked, and it must be XON. A reply with
+                    // anything else first counts as a miss even if XON follows.
+                    if (first.Equals((char)customer_interfaces.FrmQuavelor.XON))
                     {
                         found = true;
                         // On a match the port is left open with these handlers attached, and it is

@@ -463,7 +463,6 @@ namespace customer_interfaces
         private void CmdOk2_Click(object sender, System.EventArgs e)
     {
 	   String commandoption, commanddisplay;
-	   Boolean ack_pending = false;
 
        commandoption = "";
        commanddisplay = "";
@@ -745,10 +744,6 @@ namespace customer_interfaces
 				m_parent.Transmit(commandoption);
        			command = "Sent " + commanddisplay + " command " + commandoption + " to the printer.";
        			m_parent.Display_Text(command);
-			}
-			if(ack_pending == true)
-			{
-				ack_pending = false;
 			}
 		}
         }

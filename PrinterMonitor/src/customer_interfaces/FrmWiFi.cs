@@ -183,11 +183,11 @@ namespace customer_interfaces
         private void send_wkd()
         {
             string send;
-		    int send_num = 0;
+		    int send_num;
 		    int length;
             int i;
             int hexdec, pad;
-		    string send_line = send_num.ToString();
+		    string str_padding = "0";
             string textline;
 		    send = "";   
             if ((key_type == WPA) || (key_type == WPA2))
@@ -231,14 +231,14 @@ namespace customer_interfaces
                         case 2: textline = key3.Text; break;
                         case 3: textline = key4.Text; break;
                     }
-                    // Short keys are padded with '0' digits (send_line is "0") to 26 digits. A
+                    // Short keys are padded with '0' digits (str_padding) to 26 digits. A
                     // 10-digit key gets 16 zeros, so its last 8 bytes are zero.
                     if (textline.Length < 26)
                     {
                         pad = 26 - textline.Length;
                         for (length=0;length<pad;length++)
                         {
-                            textline = textline + send_line;
+                            textline = textline + str_padding;
                         }
                     }
                     for (length=0;length<26;length++)
