@@ -121,196 +121,196 @@ namespace customer_interfaces
 
         /// <summary>
         /// Maps the checked button to a printer command for the current choice_index and sends it.
-        /// If PortChoice stays empty because nothing is checked or an unlabeled button is checked,
-        /// nothing is sent.
+        /// If commandoption stays empty because nothing is checked or an unlabeled button is
+        /// checked, nothing is sent.
         /// </summary>
         private void CmdOk2_Click(object sender, EventArgs e)
         {
-            string PortChoice, PortString;
-            PortChoice = "";
-            PortString = "";
+            string commandoption, commanddisplay;
+            commandoption = "";
+            commanddisplay = "";
             switch (FrmQuavelor.choice_index)
             {
             case 11:
                 if (option1.Checked)
                 {
-                    PortChoice = "<se0>";
-                    PortString = "Status None";
+                    commandoption = "<se0>";
+                    commanddisplay = "Status None";
                 }
                 else if (option2.Checked)
                 {
-                    PortChoice = "<se1>";
-                    PortString = "Status Serial";
+                    commandoption = "<se1>";
+                    commanddisplay = "Status Serial";
                 }
                 else if (option3.Checked)
                 {
-                    PortChoice = "<se2>";
-                    PortString = "Status Parallel";
+                    commandoption = "<se2>";
+                    commanddisplay = "Status Parallel";
                 }
                 else if (option4.Checked)
                 {
-                    PortChoice = "<se3>";
-                    PortString = "Status SER/PAR";
+                    commandoption = "<se3>";
+                    commanddisplay = "Status SER/PAR";
                 }
                 else if (option5.Checked)
                 {
-                    PortChoice = "<se4>";
-                    PortString = "Status USB";
+                    commandoption = "<se4>";
+                    commanddisplay = "Status USB";
                 }
                 else if (option6.Checked)
                 {
-                    PortChoice = "<se5>";
-                    PortString = "Status USB/SER";
+                    commandoption = "<se5>";
+                    commanddisplay = "Status USB/SER";
                 }
                 else if (option7.Checked)
                 {
-                    PortChoice = "<se6>";
-                    PortString = "Status USB/PAR";
+                    commandoption = "<se6>";
+                    commanddisplay = "Status USB/PAR";
                 }
                 else if (option8.Checked)
                 {
-                    PortChoice = "<se7>";
-                    PortString = "Status USB/SER/PAR";
+                    commandoption = "<se7>";
+                    commanddisplay = "Status USB/SER/PAR";
                 }
                 break;
             case 13:
                 if (option1.Checked)
                 {
-                    PortChoice = "<VS1>";
-                    PortString = "FGL Commands Enabled for PCL";
+                    commandoption = "<VS1>";
+                    commanddisplay = "FGL Commands Enabled for PCL";
                 }
                 else if (option2.Checked)
                 {
-                    PortChoice = "<VS2>";
-                    PortString = "FGL Commands Disabled for PCL";
+                    commandoption = "<VS2>";
+                    commanddisplay = "FGL Commands Disabled for PCL";
                 }
                 break;
             case 16:
                 if (option1.Checked)
                 {
-                    PortChoice = "<eth0>";
-                    PortString = "Ethernet Port Disable";
+                    commandoption = "<eth0>";
+                    commanddisplay = "Ethernet Port Disable";
                 }
                 else if (option2.Checked)
                 {
-                    PortChoice = "<eth1>";
-                    PortString = "Ethernet Port Enable";
+                    commandoption = "<eth1>";
+                    commanddisplay = "Ethernet Port Enable";
                 }
                 else if (option3.Checked)
                 {
-                    PortChoice = "<eth2>";
-                    PortString = "Ethernet Port Diagnostic Mode";
+                    commandoption = "<eth2>";
+                    commanddisplay = "Ethernet Port Diagnostic Mode";
                 }
                 else if (option4.Checked)
                 {
-                    PortChoice = "<eth3>";
-                    PortString = "Ethernet Port Validity Mode";
+                    commandoption = "<eth3>";
+                    commanddisplay = "Ethernet Port Validity Mode";
                 }
                 else if (option5.Checked)
                 {
-                    PortChoice = "<eth4>";
-                    PortString = "Ethernet DHCP Mode";
+                    commandoption = "<eth4>";
+                    commanddisplay = "Ethernet DHCP Mode";
                 }
                 else if (option6.Checked)
                 {
-                    PortChoice = "<eth5>";
-                    PortString = "Ethernet DHCP/SUB/Gate Mode";
+                    commandoption = "<eth5>";
+                    commanddisplay = "Ethernet DHCP/SUB/Gate Mode";
                 }
                 else if (option7.Checked)
                 {
-                    PortChoice = "<eth6>";
-                    PortString = "Ethernet DHCP/NR Mode";
+                    commandoption = "<eth6>";
+                    commanddisplay = "Ethernet DHCP/NR Mode";
                 }
                 else if (option8.Checked)
                 {
-                    PortChoice = "<eth7>";
-                    PortString = "Ethernet DHCP/SUB/Gate/NR Mode";
+                    commandoption = "<eth7>";
+                    commanddisplay = "Ethernet DHCP/SUB/Gate/NR Mode";
                 }
                 break;
             case 17:
                 if (option1.Checked)
                 {
-                    PortChoice = "<bpe>";
-                    PortString = "Bi-Directional Parallel Enable";
+                    commandoption = "<bpe>";
+                    commanddisplay = "Bi-Directional Parallel Enable";
                 }
                 else if (option2.Checked)
                 {
-                    PortChoice = "<bpd>";
-                    PortString = "Bi-Directional Parallel Disable";
+                    commandoption = "<bpd>";
+                    commanddisplay = "Bi-Directional Parallel Disable";
                 }
                 break;
             case 51:
                 if (option1.Checked)
                 {
-                    PortChoice = "<P1>";
-                    PortString = "Path One";
+                    commandoption = "<P1>";
+                    commanddisplay = "Path One";
                 }
                 else if (option2.Checked)
                 {
-                    PortChoice = "<P2>";
-                    PortString = "Path Two";
+                    commandoption = "<P2>";
+                    commanddisplay = "Path Two";
                 }
                 else if (option3.Checked)
                 {
-                    PortChoice = "<P3>";
-                    PortString = "Path Three";
+                    commandoption = "<P3>";
+                    commanddisplay = "Path Three";
                 }
                 else if (option4.Checked)
                 {
-                    PortChoice = "<P4>";
-                    PortString = "Path Four";
+                    commandoption = "<P4>";
+                    commanddisplay = "Path Four";
                 }
                 else if (option5.Checked)
                 {
-                    PortChoice = "<P5>";
-                    PortString = "Path Five";
+                    commandoption = "<P5>";
+                    commanddisplay = "Path Five";
                 }
                 else if (option6.Checked)
                 {
-                    PortChoice = "<P6>";
-                    PortString = "Path Six";
+                    commandoption = "<P6>";
+                    commanddisplay = "Path Six";
                 }
                 else if (option7.Checked)
                 {
-                    PortChoice = "<P7>";
-                    PortString = "Path Seven";
+                    commandoption = "<P7>";
+                    commanddisplay = "Path Seven";
                 }
                 else
                 {
                     // Any other button, or no button checked, falls back to path one, so this
                     // setting always sends a command.
-                    PortChoice = "<P1>";
-                    PortString = "Default Path One";
+                    commandoption = "<P1>";
+                    commanddisplay = "Default Path One";
                 }
                 break;
             case 52:
                 // "exit" is a marker value. If no listed button is checked, nothing is
-                // transmitted, the same as with an empty PortChoice.
-                PortChoice = ("exit");
+                // transmitted, the same as with an empty commandoption.
+                commandoption = "exit";
                 if (option1.Checked)
                 {
-                    PortChoice = ("<p1>");
-                    PortString = ("Path 1");
+                    commandoption = "<p1>";
+                    commanddisplay = "Path 1";
                 }
                 else if (option2.Checked)
                 {
-                    PortChoice = ("<p2>");
-                    PortString = ("Path 2");
+                    commandoption = "<p2>";
+                    commanddisplay = "Path 2";
                 }
                 else if (option3.Checked)
                 {
-                    PortChoice = ("<pb1>");
-                    PortString = ("Dual");
+                    commandoption = "<pb1>";
+                    commanddisplay = "Dual";
                 }
                 else if (option4.Checked)
                 {
-                    PortChoice = ("<pb2>");
-                    PortString = ("Dual Supply");
+                    commandoption = "<pb2>";
+                    commanddisplay = "Dual Supply";
                 }
                 else if (option5.Checked)
                 {
-                    PortChoice = ("<pb3>");
-                    PortString = ("Valnovel Dual");
+                    commandoption = "<pb3>";
+                    commanddisplay = "Valnovel Dual";
                 }
                 break;
             default:
@@ -319,17 +319,17 @@ namespace customer_interfaces
             // The dialog closes on OK whether or not a command follows. The handler keeps running
             // after Close, and sending goes through m_parent, not this form.
             this.Close();
-            if (PortChoice != "")
+            if (commandoption != "")
             {
-                if (PortChoice != "exit")
+                if (commandoption != "exit")
                 {
                     // Every command gets the <n> prefix. For example, choosing Parallel for the
                     // status port sends "<n><se2>" and logs "Sent Status Parallel command <n><se2>
                     // to the printer."
-                    PortChoice = ("<n>" + PortChoice);
-                    m_parent.Transmit(PortChoice);
+                    commandoption = "<n>" + commandoption;
+                    m_parent.Transmit(commandoption);
 
-                    string str1 = ("Sent " + PortString + " command " + PortChoice + " to the printer.");
+                    string str1 = "Sent " + commanddisplay + " command " + commandoption + " to the printer.";
                     m_parent.Display_Text(str1);
                 }
             }

@@ -58,10 +58,10 @@ namespace customer_interfaces
 
         public static int QUAVELOR_VID = 0x0A43;             // Constant for Vendor Identification #
         //End of HID specific information
-        public static int FGL46_PID = 0x0201;            // Constants for Printer Product IDs
-        public static int HP46_PID = 0x0202;
-        public static int FGL44_PID = 0x0101;
-        public static int HP44_PID = 0x0102;
+        public const int FGL46_PID = 0x0201;            // Constants for Printer Product IDs
+        public const int HP46_PID = 0x0202;
+        public const int FGL44_PID = 0x0101;
+        public const int HP44_PID = 0x0102;
 
 
         /// <summary>
@@ -291,35 +291,33 @@ namespace customer_interfaces
         {
 
             int loop;
-            int mcount = -1;
+            int all_printers = -1;
             int printer_qty;
-            string mstring = "";
+            string model = "";
 
-            printer_qty = USBHID.HIDDevice.Find_HIDs(mcount);
+            printer_qty = USBHID.HIDDevice.Find_HIDs(all_printers);
             Display_Text(printer_qty.ToString() + " Quavelor Systems HID printers found");
             for (loop = 0; loop < printer_qty; loop++)
             {
                 switch (Printer_Table[loop].ProductID)
                 {
-                    // Literal copies of FGL44_PID, HP44_PID, FGL46_PID and HP46_PID; changing
-                    // those fields does not change these cases.
-                    case 0x0101:
-                        mstring = " Model FGL44";
+                    case FGL44_PID:
+                        model = " Model FGL44";
                         break;
-                    case 0x0102:
-                        mstring = " Model HP44";
+                    case HP44_PID:
+                        model = " Model HP44";
                         break;
-                    case 0x0201:
-                        mstring = " Model FGL46";
+                    case FGL46_PID:
+                        model = " Model FGL46";
                         break;
-                    case 0x0202:
-                        mstring = " Model HP46";
+                    case HP46_PID:
+                        model = " Model HP46";
                         break;
                     default:
-                        mstring = " Model Unknown";
+                        model = " Model Unknown";
                         break;
                 }
-                Display_Text(mstring + " with Serial Number "
+                Display_Text(model + " with Serial Number "
                     + Printer_Table[loop].SerialNumber.ToString());
             }
             return printer_qty;
@@ -514,7 +512,7 @@ namespace customer_interfaces
             string cout;
             string Dout = "";
             string s;
-            string split = "";
+            string say_message = "";
             // Copy and then clear incoming before anything is displayed, so bytes added by a later
             // Receive start a fresh buffer instead of being decoded twice.
             incoming_char = incoming.ToCharArray();
@@ -595,18 +593,18 @@ namespace customer_interfaces
                         break;
                     case 16:
                         cout = "Out of Tickets";
-                        // Out of Tickets and Ticket Jam arm recovery. The next X-On (17, the XON
-                        // constant) plays thanks.wav once and disarms it. recovery is an instance
-                        // field, so the pairing holds across separate reads.
-                        split = "load.wav";
+                        // Out of Tickets and Ticket Jam arm recovery. The next X-On (XON) plays
+                        // thanks.wav once and disarms it. recovery is an instance field, so the
+                        // pairing holds across separate reads.
+                        say_message = "load.wav";
                         recovery = true;
                         break;
-                    case 17:
+                    case XON:
                         cout = "X-On";
                         if (recovery == true)
                         {
                             recovery = false;
-                            split = "thanks.wav";
+                            say_message = "thanks.wav";
                         }
                         break;
                     case 18:
@@ -629,7 +627,7 @@ namespace customer_interfaces
                         break;
                     case 24:
                         cout = "Ticket Jam";
-                        split = "jam.wav";
+                        say_message = "jam.wav";
                         recovery = true;
                         break;
                     case 25:
@@ -672,12 +670,12 @@ namespace customer_interfaces
                         Display_Text(cout);
                     }
 
-                    if (split != "")
+                    if (say_message != "")
                     {
                         // Cleared after playing; otherwise every later non-printable code in the
                         // same buffer would play the sound again.
-                        say(split);
-                        split = "";
+                        say(say_message);
+                        say_message = "";
                     }
                 }
             }
@@ -1200,7 +1198,7 @@ namespace customer_interfaces
             int length;
             string cout;
             string Dout = "";
-            string split = "";
+            string say_message = "";
             incoming_char = incoming.ToCharArray();
             length = incoming.Length;
 
@@ -1263,15 +1261,15 @@ namespace customer_interfaces
                         break;
                     case 16:
                         cout = "Out of Tickets";
-                        split = "load.wav";
+                        say_message = "load.wav";
                         recovery = true;
                         break;
-                    case 17:
+                    case XON:
                         cout = "X-On";
                         if (recovery == true)
                         {
                             recovery = false;
-                            split = "thanks.wav";
+                            say_message = "thanks.wav";
                         }
                         break;
                     case 18:
@@ -1294,7 +1292,7 @@ namespace customer_interfaces
                         break;
                     case 24:
                         cout = "Ticket Jam";
-                        split = "jam.wav";
+                        say_message = "jam.wav";
                         recovery = true;
                         break;
                     case 25:
@@ -1335,10 +1333,10 @@ namespace customer_interfaces
                         SetText(cout);
                     }
 
-                    if (split != "")
+                    if (say_message != "")
                     {
-                        say(split);
-                        split = "";
+                        say(say_message);
+                        say_message = "";
                     }
                 }
             }
@@ -1373,8 +1371,8 @@ namespace customer_interfaces
             string mylabel;
 
             // Control character 0x1C, placed after "<n><DA>" at the start of every ticket.
-            char cGH = (char)0x1c;
-            string before_ticket_stuff = "<n><DA>" + cGH;
+            char SOA = (char)0x1c;
+            string before_ticket_stuff = "<n><DA>" + SOA;
             string label_header = "<RL><RC320,20><F12>QUAVELOR <F6><RC100,40>";
             // Each data string is formed for Readabilitty.
             //---------------------------------------------
@@ -1803,7 +1801,7 @@ namespace customer_interfaces
             // and establishes settings appropriate for the new port selected
             //-------------------------------------
             int devices = 0;
-            int ProductID = 0;
+            int find_result = 0;
             string mser_num;
             String mstr = "";
 
@@ -1861,8 +1859,8 @@ namespace customer_interfaces
                         // Open the port the  printer 
                         // with the serial number found above
                         //-----------------------------
-                        ProductID = USBHID.HIDDevice.Find_HIDs(Printer_Table[0].SerialNumber);
-                        if (ProductID == 1)
+                        find_result = USBHID.HIDDevice.Find_HIDs(Printer_Table[0].SerialNumber);
+                        if (find_result == 1)
                         {
                             serial_number.Enabled = true;
                             FrmUSB.Enabled = true;
